@@ -1,0 +1,52 @@
+using System;
+using System.ComponentModel;
+using System.Xml;
+using System.Xml.Serialization;
+using System.Runtime.InteropServices;
+namespace HL7SDK
+{
+namespace Cda
+{
+/// <summary>
+/// 
+/// 
+/// Notes: - Added the value element to allow to combine cardinality and values.
+/// </summary>
+	[ComVisible(true)]
+	[Guid("25625122-1906-4A7E-A310-B15E23BF4865")]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	public interface ISXCM_MO: IHL73Object, ICDAObject, IMO, IQTY, IANY, IDataTypeElement
+	{
+		/// <summary>
+		/// The money amount is a decimal, so it does not carry binary floating-point rounding. Over
+		/// COM it crosses as the automation decimal type.
+		/// </summary>
+		decimal Value{get; set;}
+		/// <summary>Gets the XML string representation of the object. This string keeps character encodings and entities intact from parsing.</summary>
+		[DispId(1001)][Browsable(false)] string Xml{get;}
+		/// <summary>If true, the XML string is built with each request otherwise with [[Xml]] is built when creating the object in memory.</summary>
+		[DispId(1002)][Browsable(false)] bool Lazy{get; set;}
+		/// <summary>Gets the collection of child objects for this object.</summary>
+		[DispId(2000)][Browsable(false)] IHL73ObjectCollection ChildObjects{get;}
+		
+		/// <summary>
+		/// Operator, Currency and NullFlavor are redeclared with "new" so that late-bound callers
+		/// see them directly on this interface.
+		/// </summary>
+		new SetOperator Operator{get; set;}
+		new string Currency{get; set;}
+		/// <summary>
+		///  Actually these flavors are no more than shortcuts for the expressions 
+		///  @code="NI|NA|UNK|ASKU|NAV|MSK" and @codeSystem="2.16.840.1.113883.5.1008" (OID meaning 
+		/// HL7 null flavors). There is a many to one relationship between the actual nullFlavor 
+		/// and these special null flavor shortcuts.
+		///</summary>
+		new string NullFlavor{get; set;}
+		/// <summary>
+		/// Equals keeps DispId 1000, matching every other data type interface, so that generic
+		/// comparison code can call it by number.
+		/// </summary>
+		[DispId(1000)] bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}
+}

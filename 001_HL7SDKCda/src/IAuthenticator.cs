@@ -1,0 +1,83 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.Xml;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// The Authenticator class of CDA
+	/// </summary>
+	/// <remarks>
+	/// Community: CDA
+	/// Model Type: class 
+	/// Model Name: Authenticator 
+	/// Description: a participation of a person attesting to the authenticity of the act. 
+	/// </remarks>
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("99c03162-6b5d-4c78-99ba-95ba49eb7e14")]
+	[ComVisible(true)]
+    public interface IAuthenticator : IHL73Object, ICDAObject, ICDAElement
+	{
+		/// <summary>
+		/// The Xml representation of this object
+		/// </summary>
+		[DispId(1001), Browsable(false)]
+		new string Xml { get; }
+		/// <summary>
+		/// Defer processing of the HL7 elements until an attribute or operation on the object is called
+		/// </summary>
+		[DispId(1002), Browsable(false)]
+		new bool Lazy { get; set; }
+		/// <summary>
+		/// Collection of child HL7 objects contained by this object
+		/// </summary>
+		[DispId(2000), Browsable(false)]
+		new IHL73ObjectCollection ChildObjects { get; }
+		
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		ICSCollection RealmCode { get; }
+		/// <summary>
+		/// The II type id of this HL7 object
+		/// </summary>
+		IInfrastructureRoottypeId TypeId { get;set; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		IIICollection TemplateId { get; }
+		/// <summary>
+		/// The TS object
+		/// </summary>
+		ITS Time { get;set; }
+		/// <summary>
+		/// The CS object
+		/// </summary>
+		ICS SignatureCode { get;set; }
+		/// <summary>
+		/// The AssignedEntity object
+		/// </summary>
+		IAssignedEntity AssignedEntity { get;set; }
+		/// <summary>
+		/// Null flavor property
+		/// </summary>
+		string NullFlavor { get;set; }
+		/// <summary>
+		/// The TypeCode property
+		/// </summary>
+		string TypeCode { get;set; }
+		/// <summary>
+		/// Determines whether the specified object is equal to this object
+		/// </summary>
+		/// <returns>true if the objects are equal; otherwise false</returns>
+        [DispId(1000)]
+		new bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}

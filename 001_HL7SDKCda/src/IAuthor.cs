@@ -1,0 +1,87 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.Xml;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// The Author class of CDA
+	/// </summary>
+	/// <remarks>
+	/// Community: CDA
+	/// Model Type: class 
+	/// Model Name: Author 
+	/// Description: a participation of information authorship. 
+	/// </remarks>
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("984e6d66-8318-430a-9315-590c18e8fa22")]
+	[ComVisible(true)]
+    public interface IAuthor : IHL73Object, ICDAObject, ICDAElement
+	{
+		/// <summary>
+		/// The Xml representation of this object
+		/// </summary>
+		[DispId(1001), Browsable(false)]
+		new string Xml { get; }
+		/// <summary>
+		/// Defer processing of the HL7 elements until an attribute or operation on the object is called
+		/// </summary>
+		[DispId(1002), Browsable(false)]
+		new bool Lazy { get; set; }
+		/// <summary>
+		/// Collection of child HL7 objects contained by this object
+		/// </summary>
+		[DispId(2000), Browsable(false)]
+		new IHL73ObjectCollection ChildObjects { get; }
+		
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		ICSCollection RealmCode { get; }
+		/// <summary>
+		/// The II type id of this HL7 object
+		/// </summary>
+		IInfrastructureRoottypeId TypeId { get;set; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		IIICollection TemplateId { get; }
+		/// <summary>
+		/// The CE object
+		/// </summary>
+		ICE FunctionCode { get;set; }
+		/// <summary>
+		/// The TS object
+		/// </summary>
+		ITS Time { get;set; }
+		/// <summary>
+		/// The AssignedAuthor object
+		/// </summary>
+		IAssignedAuthor AssignedAuthor { get;set; }
+		/// <summary>
+		/// Null flavor property
+		/// </summary>
+		string NullFlavor { get;set; }
+		/// <summary>
+		/// The TypeCode property
+		/// </summary>
+		string TypeCode { get;set; }
+		/// <summary>
+		/// The ContextControlCode property
+		/// </summary>
+		string ContextControlCode { get;set; }
+		/// <summary>
+		/// Determines whether the specified object is equal to this object
+		/// </summary>
+		/// <returns>true if the objects are equal; otherwise false</returns>
+        [DispId(1000)]
+		new bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}

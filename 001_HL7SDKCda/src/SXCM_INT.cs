@@ -1,0 +1,77 @@
+using System;
+using System.Runtime.InteropServices;
+using System.ComponentModel;
+
+using HL7SDK.Xml;
+using HL7SDK.Xml.Cda;
+
+namespace HL7SDK.Cda
+{
+	/// <summary>
+	/// Integer carrying a set operator, written as an XML attribute.
+	/// </summary>
+	[ComVisible(true), ClassInterface(ClassInterfaceType.None), Guid("390f9233-7684-4516-bb2a-21b41f52df29"), ComDefaultInterface(typeof(ISXCM_INT))]
+	public class SXCM_INT : INT, ISXCM_INT, INotifyPropertyChanged
+	{
+		~SXCM_INT()
+		{
+			this.Element.PropertyChanged -= new System.ComponentModel.PropertyChangedEventHandler(this.RaisePropertyChanged);
+		}
+
+		public SXCM_INT()
+		{
+			this.element = new global::HL7SDK.Xml.Cda.SXCM_INT();
+			this.Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.RaisePropertyChanged);
+			this.OnCreate();
+		}
+
+		/// <summary>
+		/// Shares the given element with the parent instead of copying it.
+		/// </summary>
+		internal SXCM_INT(global::HL7SDK.Xml.Cda.SXCM_INT element, HL73Object parent)
+		{
+			this.element = element;
+			this.parent = parent;
+			this.Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.RaisePropertyChanged);
+			this.OnCreate();
+		}
+
+		[Browsable(false)]
+		internal virtual new global::HL7SDK.Xml.Cda.SXCM_INT Element
+		{
+			get
+			{
+				return element as global::HL7SDK.Xml.Cda.SXCM_INT;
+			}
+		}
+
+		/// <summary>
+		/// Encapsulates RIM structure: operator
+		/// Category: XmlAttribute
+		/// </summary>
+		public SetOperator Operator
+		{
+			get
+			{
+				return (SetOperator)Element.@operator;
+			}
+			// Cast between enums relies on both having the same underlying values.
+			set
+			{
+				Element.@operator = (global::HL7SDK.Xml.Cda.SetOperator)value;
+			}
+		}
+
+		/// <summary>
+		/// Creates an element only if none exists, keeping any current subscription.
+		/// </summary>
+		protected override void InternalLazyInitElement()
+		{
+			if(this.element == null)
+			{
+				this.element = new HL7SDK.Xml.Cda.SXCM_INT();
+				this.Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(this.RaisePropertyChanged);
+			}
+		}
+	}
+}

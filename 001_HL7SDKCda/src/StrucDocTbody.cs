@@ -1,0 +1,235 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	
+	using HL7SDK.Interfaces;
+	
+	using SystemModel = System.ComponentModel;
+	
+	using HL7SDK.Xml.Cda;
+	
+	using System.Linq.Expressions;
+	using Core = HL7SDK.Cda.Core;
+
+
+    /// <summary>
+    /// COM-visible wrapper for a table body holding rows.
+    /// </summary>
+    [System.Runtime.InteropServices.ComVisible(true)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.ComDefaultInterface( typeof( IStrucDocTbody ) )]
+    [System.Runtime.InteropServices.Guid("06f32aa8-53f5-43c7-bb67-bd3679f4db25")]
+    public class StrucDocTbody : StrucDocElement, IStrucDocTbody
+    {
+        [SystemModel.Browsable(false)]
+        internal virtual HL7SDK.Xml.Cda.StrucDocTbody Element { get { return element as HL7SDK.Xml.Cda.StrucDocTbody; } }
+
+        /// <summary>
+        /// Unhooks the change handler; the element is set by every constructor.
+        /// </summary>
+        ~StrucDocTbody() { Element.PropertyChanged -= new SystemModel.PropertyChangedEventHandler(RaisePropertyChanged); }
+        /// <summary>Blank constructor</summary>
+        public StrucDocTbody()
+            : base()
+        {
+            element = new HL7SDK.Xml.Cda.StrucDocTbody();
+            Element.PropertyChanged += new SystemModel.PropertyChangedEventHandler(RaisePropertyChanged);
+            OnCreate();
+        }
+        internal StrucDocTbody(HL7SDK.Xml.Cda.StrucDocTbody element, HL73Object parent)
+            : base()
+        {
+            // Wraps the given XML element in place, so edits reach the owning document.
+            this.element = element;
+            this.parent = parent;
+            Element.PropertyChanged += new SystemModel.PropertyChangedEventHandler(RaisePropertyChanged);
+            OnCreate();
+        }
+
+		public IStrucDocTrCollection Tr {
+            get {
+                // A new row view is built per read and works on the tr array through these
+                // delegates.
+                return new StrucDocTrCollection(this, () => { return Element.tr; }, x => { Element.tr = x; });
+            }
+        }
+
+        /// <summary>
+        /// This xsml:id is intended to allow the cell content of one cell to point to information coded in another #PCDATA cell (e.g., coded misc attribute on that other cell). Note that RenderMultiMedia supports non-textual content for these #PCDATA contents of cells. Where the target element is other than RenderMultiMedia (.e.g., the misc element), the ID resolution mechanism is suppose to be used.
+        /// Required: No
+        ///            
+        /// </summary>
+        public string XmlId
+        {
+            get
+            {
+                return Element.ID;
+            }
+            set
+            {
+                Element.ID = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Sets the default language used in this component (useful for narrative blocks that include RenderMultiMedia).
+        /// Required: No
+        ///            
+        /// </summary>
+        public string Language
+        {
+            get
+            {
+                return Element.language;
+            }
+            set
+            {
+                Element.language = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Typical HTML attribute
+        /// Required: No
+        ///            
+        /// </summary>
+        public string StyleCode
+        {
+            get
+            {
+                return Element.styleCode;
+            }
+            set
+            {
+                Element.styleCode = value;
+            }
+        }
+
+
+        /// <summary>
+        /// 
+        /// Required: No
+        ///            
+        /// </summary>
+        public StrucDocTbodyAlign Align
+        {
+            get
+            {
+                return (StrucDocTbodyAlign)Element.align;
+            }
+            set
+            {
+                // Setting Align also marks it specified so the attribute is written.
+                Element.align = (HL7SDK.Xml.Cda.StrucDocTbodyAlign)value;
+                Element.alignSpecified = true;
+            }
+        }
+
+
+        /// <summary>
+        /// 
+        /// Required: No
+        ///            
+        /// </summary>
+        public bool AlignSpecified
+        {
+            get
+            {
+                // False drops the align attribute from output even when Align holds a value.
+                return Element.alignSpecified;
+            }
+            set
+            {
+                Element.alignSpecified = value;
+            }
+        }
+
+
+        /// <summary>
+        /// 
+        /// Required: No
+        ///            
+        /// </summary>
+        public string Char
+        {
+            get
+            {
+                return Element.@char;
+            }
+            set
+            {
+                Element.@char = value;
+            }
+        }
+
+
+        /// <summary>
+        /// 
+        /// Required: No
+        ///            
+        /// </summary>
+        public string Charoff
+        {
+            get
+            {
+                return Element.charoff;
+            }
+            set
+            {
+                Element.charoff = value;
+            }
+        }
+
+
+        /// <summary>
+        /// 
+        /// Required: No
+        ///            
+        /// </summary>
+        public StrucDocTbodyValign Valign
+        {
+            get
+            {
+                return (StrucDocTbodyValign)Element.valign;
+            }
+            set
+            {
+                // Setting Valign also marks it specified so the attribute is written.
+                Element.valign = (HL7SDK.Xml.Cda.StrucDocTbodyValign)value;
+                Element.valignSpecified = true;
+            }
+        }
+
+
+        /// <summary>
+        /// 
+        /// Required: No
+        ///            
+        /// </summary>
+        public bool ValignSpecified
+        {
+            get
+            {
+                // False drops the valign attribute from output even when Valign holds a value.
+                return Element.valignSpecified;
+            }
+            set
+            {
+                Element.valignSpecified = value;
+            }
+        }
+
+        /// <summary>
+        /// Creates and subscribes only when no element exists yet.
+        /// </summary>
+        protected override void InternalLazyInitElement() 
+        {
+            if (element == null) {
+                 element = new HL7SDK.Xml.Cda.StrucDocTbody();
+                 Element.PropertyChanged += new SystemModel.PropertyChangedEventHandler(RaisePropertyChanged);
+            }
+        }
+    }
+}

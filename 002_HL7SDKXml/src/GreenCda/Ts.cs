@@ -1,0 +1,64 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+namespace HL7SDK.Xml.GreenCda
+{
+    [Serializable]
+    [GeneratedCode("xsd", "4.0.30319.17929")]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "urn:hl7-org:greencda:c32")]
+    [DebuggerStepThrough]
+    public class ts : INotifyPropertyChanged
+    {
+        private string valueField;
+        private nullFlavorType nullFlavorField;
+        private bool nullFlavorFieldSpecified;
+
+        [XmlAttribute]
+        public string value
+        {
+            get { return valueField; }
+            set
+            {
+                valueField = value;
+                RaisePropertyChanged("value");
+            }
+        }
+
+        [XmlAttribute]
+        public nullFlavorType nullFlavor
+        {
+            get { return nullFlavorField; }
+            set
+            {
+                nullFlavorField = value;
+                RaisePropertyChanged("nullFlavor");
+            }
+        }
+
+        [XmlIgnore]
+        public bool nullFlavorSpecified
+        {
+            get { return nullFlavorFieldSpecified; }
+            set
+            {
+                nullFlavorFieldSpecified = value;
+                RaisePropertyChanged("nullFlavorSpecified");
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            PropertyChangedEventHandler handler = PropertyChanged;
+            if (handler != null)
+            {
+                handler(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+}
