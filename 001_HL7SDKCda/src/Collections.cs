@@ -8,8 +8,6 @@ namespace HL7SDK.Cda
     using System.Runtime.InteropServices;
     using System.Linq.Expressions;
     using HL7SDK.Cda;
-    using HL7SDK.FluentApi;
-    using HL7SDK.FluentApi.ServiceModel;
     using HL7SDK.Xml.Cda;
 
 

@@ -10,15 +10,6 @@ namespace HL7SDK.Cda
 	using HL7SDK.Cda;
 
 	#region Interface
-	/// <summary>
-	/// Interface implemented by Component4Collection.
-	/// </summary>
-	[ComVisible(true)]
-	[Guid("BC40FBB2-2806-4A3B-B655-83C4ED689FBF")]
-	public interface IComponent4Collection : ICDACollection, IEnumerable<IComponent4>
-	{
-
-	}
 	#endregion
 
 	#region Component4Collection class

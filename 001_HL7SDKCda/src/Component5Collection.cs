@@ -10,15 +10,6 @@ namespace HL7SDK.Cda
 	using HL7SDK.Cda;
 
 	#region Interface
-	/// <summary>
-	/// Interface implemented by Component5Collection.
-	/// </summary>
-	[ComVisible(true)]
-	[Guid("1751C9A3-4CFE-4A74-B14A-435FA007207E")]
-	public interface IComponent5Collection : ICDACollection, IEnumerable<IComponent5>
-	{
-
-	}
 	#endregion
 
 	#region Component5Collection class

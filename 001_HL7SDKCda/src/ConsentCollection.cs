@@ -10,18 +10,6 @@ namespace HL7SDK.Cda
 	using System.Collections.Generic;
 	using HL7SDK.Xml.Cda;
 	
-	/// <summary>
-	/// A collection of HL7SDK.Cda.Consent
-	/// </summary>
-	public interface IConsentCollection : ICDACollection, IEnumerable<IConsent>
-	{
-		
-		/// <summary>
-		/// Redeclared with new so that enumerating through this interface yields typed IConsent
-		/// items.
-		/// </summary>
-		new IEnumerator<IConsent> GetEnumerator();
-	}
 	
 	/// <summary>
 	/// A collection of HL7SDK.Cda.Consent

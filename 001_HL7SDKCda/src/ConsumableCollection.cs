@@ -13,18 +13,6 @@ namespace HL7SDK.Cda
 	using HL7SDK.Xml.Cda;
 	using System.Runtime.InteropServices;
 	
-	/// <summary>
-	/// A collection of HL7SDK.Cda.Consumable
-	/// </summary>
-	public interface IConsumableCollection : ICDACollection, IEnumerable<IConsumable>
-	{
-		
-		/// <summary>
-		/// Redeclared with new so that enumerating through this interface yields typed IConsumable
-		/// items.
-		/// </summary>
-		new IEnumerator<IConsumable> GetEnumerator();
-	}
 	
 	/// <summary>
 	/// A collection of HL7SDK.Cda.Consumable

@@ -13,18 +13,6 @@ namespace HL7SDK.Cda
 	using HL7SDK.Xml.Cda;
 	using System.Runtime.InteropServices;
 	
-	/// <summary>
-	/// A collection of HL7SDK.Cda.Criterion
-	/// </summary>
-	public interface ICriterionCollection : ICDACollection, IEnumerable<ICriterion>
-	{
-		
-		/// <summary>
-		/// Redeclared with new so that enumerating through this interface yields typed ICriterion
-		/// items.
-		/// </summary>
-		new IEnumerator<ICriterion> GetEnumerator();
-	}
 	
 	/// <summary>
 	/// A collection of HL7SDK.Cda.Criterion

@@ -13,18 +13,6 @@ namespace HL7SDK.Cda
 	using HL7SDK.Xml.Cda;
 	using System.Runtime.InteropServices;
 	
-	/// <summary>
-	/// A collection of HL7SDK.Cda.Custodian
-	/// </summary>
-	public interface ICustodianCollection : ICDACollection, IEnumerable<ICustodian>
-	{
-		
-		/// <summary>
-		/// Redeclared with new so that enumerating through this interface yields typed ICustodian
-		/// items.
-		/// </summary>
-		new IEnumerator<ICustodian> GetEnumerator();
-	}
 	
 	/// <summary>
 	/// A collection of HL7SDK.Cda.Custodian

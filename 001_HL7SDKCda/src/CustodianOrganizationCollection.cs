@@ -13,18 +13,6 @@ namespace HL7SDK.Cda
 	using HL7SDK.Xml.Cda;
 	using System.Runtime.InteropServices;
 	
-	/// <summary>
-	/// A collection of HL7SDK.Cda.CustodianOrganization
-	/// </summary>
-	public interface ICustodianOrganizationCollection : ICDACollection, IEnumerable<ICustodianOrganization>
-	{
-		
-		/// <summary>
-		/// Redeclared with new so that enumerating through this interface yields typed
-		/// ICustodianOrganization items.
-		/// </summary>
-		new IEnumerator<ICustodianOrganization> GetEnumerator();
-	}
 	
 	/// <summary>
 	/// A collection of HL7SDK.Cda.CustodianOrganization

@@ -13,18 +13,6 @@ namespace HL7SDK.Cda
 	using HL7SDK.Xml.Cda;
 	using System.Runtime.InteropServices;
 	
-	/// <summary>
-	/// A collection of HL7SDK.Cda.DataEnterer
-	/// </summary>
-	public interface IDataEntererCollection : ICDACollection, IEnumerable<IDataEnterer>
-	{
-		
-		/// <summary>
-		/// Redeclared with new so that enumerating through this interface yields typed IDataEnterer
-		/// items.
-		/// </summary>
-		new IEnumerator<IDataEnterer> GetEnumerator();
-	}
 	
 	/// <summary>
 	/// A collection of HL7SDK.Cda.DataEnterer

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Configuration.Install;
 using System.Linq.Expressions;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;

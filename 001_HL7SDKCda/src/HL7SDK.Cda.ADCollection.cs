@@ -4,7 +4,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using System.Xml;
-using System.Configuration.Install;
 using System.Linq;
 using Dict = System.Collections.Generic.Dictionary<string, string>;
 using List = System.Collections.Generic.List<string>;

@@ -11,7 +11,7 @@ namespace HL7SDK.Cda
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.Guid("d1046221-eb1e-4a04-8588-0961c3c7e945")]
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-	public interface ICE : HL7SDK.Cda.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.ICD, HL7SDK.Cda.IANY, HL7SDK.Cda.IDataTypeElement
+	public interface ICE : HL7SDK.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.ICD, HL7SDK.Cda.IANY, HL7SDK.Cda.IDataTypeElement
 	{
 		/// <summary>
 		/// COM sees only the members declared directly on an interface, so inherited members are
@@ -23,7 +23,7 @@ namespace HL7SDK.Cda
 		
 		[System.Runtime.InteropServices.DispId(2000)]
 		[Browsable(false)]
-		HL7SDK.Cda.IHL73ObjectCollection ChildObjects { get; }
+		HL7SDK.IHL73ObjectCollection ChildObjects { get; }
 		
 		//--Dynamic Code Begins
 		

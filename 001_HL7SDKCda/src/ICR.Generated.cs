@@ -11,7 +11,7 @@ namespace HL7SDK.Cda
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.Guid("81103be9-b99b-4bba-b73c-30886cde68ba")]
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-	public interface ICR : HL7SDK.Cda.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.IANY, HL7SDK.Cda.IDataTypeElement
+	public interface ICR : HL7SDK.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.IANY, HL7SDK.Cda.IDataTypeElement
 	{
 		/// <summary>
 		/// Dispatch IDs 1000 to 1002 and 2000 are fixed, so late-bound callers keep binding to them
@@ -23,7 +23,7 @@ namespace HL7SDK.Cda
 		
 		[System.Runtime.InteropServices.DispId(2000)]
 		[Browsable(false)]
-		HL7SDK.Cda.IHL73ObjectCollection ChildObjects { get; }
+		HL7SDK.IHL73ObjectCollection ChildObjects { get; }
 		
 		//--Dynamic Code Begins
 		

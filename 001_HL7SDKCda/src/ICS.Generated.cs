@@ -11,7 +11,7 @@ namespace HL7SDK.Cda
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.Guid("3bb972db-6baf-43bd-95eb-64e39f49b12d")]
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-	public interface ICS : HL7SDK.Cda.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.ICV, HL7SDK.Cda.ICE, HL7SDK.Cda.ICD, HL7SDK.Cda.IANY, HL7SDK.Cda.IDataTypeElement
+	public interface ICS : HL7SDK.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.ICV, HL7SDK.Cda.ICE, HL7SDK.Cda.ICD, HL7SDK.Cda.IANY, HL7SDK.Cda.IDataTypeElement
 	{
 		[System.Runtime.InteropServices.DispId(1001)]
 		[Browsable(false)]
@@ -23,7 +23,7 @@ namespace HL7SDK.Cda
 		/// </summary>
 		[System.Runtime.InteropServices.DispId(2000)]
 		[Browsable(false)]
-		HL7SDK.Cda.IHL73ObjectCollection ChildObjects { get; }
+		HL7SDK.IHL73ObjectCollection ChildObjects { get; }
 		
 		//--Dynamic Code Begins
 		

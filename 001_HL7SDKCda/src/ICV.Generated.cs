@@ -11,7 +11,7 @@ namespace HL7SDK.Cda
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.Guid("1f9140bb-1ca3-465f-b513-facca77c8c5f")]
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-	public interface ICV : HL7SDK.Cda.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.ICE, HL7SDK.Cda.ICD, HL7SDK.Cda.IANY, HL7SDK.Cda.IDataTypeElement
+	public interface ICV : HL7SDK.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.ICE, HL7SDK.Cda.ICD, HL7SDK.Cda.IANY, HL7SDK.Cda.IDataTypeElement
 	{
 		/// <summary>
 		/// These members repeat those of ICE because an exported COM interface carries none of its
@@ -23,7 +23,7 @@ namespace HL7SDK.Cda
 		
 		[System.Runtime.InteropServices.DispId(2000)]
 		[Browsable(false)]
-		HL7SDK.Cda.IHL73ObjectCollection ChildObjects { get; }
+		HL7SDK.IHL73ObjectCollection ChildObjects { get; }
 		
 		//--Dynamic Code Begins
 		

@@ -11,7 +11,7 @@ namespace HL7SDK.Cda
 	[System.Runtime.InteropServices.ComVisible(true)]
 	[System.Runtime.InteropServices.Guid("0f991f32-19af-433f-b955-c49afe56c450")]
 	[System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsDual)]
-	public interface IComponent5 : HL7SDK.Cda.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.ICDAElement
+	public interface IComponent5 : HL7SDK.IHL73Object, HL7SDK.Cda.ICDAObject, HL7SDK.Cda.ICDAElement
 	{
 		[System.Runtime.InteropServices.DispId(1001)]
 		[Browsable(false)]
@@ -19,7 +19,7 @@ namespace HL7SDK.Cda
 		
 		[System.Runtime.InteropServices.DispId(2000)]
 		[Browsable(false)]
-		HL7SDK.Cda.IHL73ObjectCollection ChildObjects { get; }
+		HL7SDK.IHL73ObjectCollection ChildObjects { get; }
 		
 		//--Dynamic Code Begins
 		

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using HL7.Dotnet.XmlTools;
 using System.Runtime.InteropServices;
 
 

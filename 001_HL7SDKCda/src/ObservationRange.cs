@@ -47,7 +47,7 @@ namespace HL7SDK.Cda
         /// Wraps an element that already belongs to a document. The parent is set before the
         /// handler and OnCreate, so both run with the wrapper fully linked.
         /// </summary>
-        internal ObservationRange(Xml.Cda.POCD_MT000040ObservationRange element, HL7SDK.Cda.HL73Object parent)
+        internal ObservationRange(Xml.Cda.POCD_MT000040ObservationRange element, HL7SDK.HL73Object parent)
         {
             this.element = element;
             this.parent = parent;

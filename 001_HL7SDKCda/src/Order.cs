@@ -40,7 +40,7 @@ namespace HL7SDK.Cda
         /// <summary>
         /// Wraps an existing element. The parent is stored before the handler and OnCreate run.
         /// </summary>
-        internal Order(Xml.Cda.POCD_MT000040Order element, HL7SDK.Cda.HL73Object parent)
+        internal Order(Xml.Cda.POCD_MT000040Order element, HL7SDK.HL73Object parent)
         {
             this.element = element;
             this.parent = parent;

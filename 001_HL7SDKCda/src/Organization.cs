@@ -41,7 +41,7 @@ namespace HL7SDK.Cda
         /// Wraps an element already in a document. The parent is set first so the handler and
         /// OnCreate see a linked wrapper.
         /// </summary>
-        internal Organization(Xml.Cda.POCD_MT000040Organization element, HL7SDK.Cda.HL73Object parent)
+        internal Organization(Xml.Cda.POCD_MT000040Organization element, HL7SDK.HL73Object parent)
         {
             this.element = element;
             this.parent = parent;

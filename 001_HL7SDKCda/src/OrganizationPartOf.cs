@@ -38,7 +38,7 @@ namespace HL7SDK.Cda
             OnCreate();
         }
 
-        internal OrganizationPartOf(Xml.Cda.POCD_MT000040OrganizationPartOf element, HL7SDK.Cda.HL73Object parent)
+        internal OrganizationPartOf(Xml.Cda.POCD_MT000040OrganizationPartOf element, HL7SDK.HL73Object parent)
         {
             // Wraps an existing element. Setting the parent first means the handler and OnCreate
             // always run on a linked wrapper.

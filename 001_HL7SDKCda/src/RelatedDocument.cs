@@ -34,7 +34,7 @@ namespace HL7SDK.Cda
             OnCreate();
         }
 
-        internal RelatedDocument(HL7SDK.Xml.Cda.POCD_MT000040RelatedDocument element, HL7SDK.Cda.HL73Object parent)
+        internal RelatedDocument(HL7SDK.Xml.Cda.POCD_MT000040RelatedDocument element, HL7SDK.HL73Object parent)
         {
             // The given element is wrapped as is, not copied, so edits made through this object
             // change the caller's XML tree.

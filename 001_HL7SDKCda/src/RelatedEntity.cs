@@ -32,7 +32,7 @@ namespace HL7SDK.Cda
             OnCreate();
         }
 
-        internal RelatedEntity(HL7SDK.Xml.Cda.POCD_MT000040RelatedEntity element, HL7SDK.Cda.HL73Object parent)
+        internal RelatedEntity(HL7SDK.Xml.Cda.POCD_MT000040RelatedEntity element, HL7SDK.HL73Object parent)
         {
             // Wraps the caller's element without copying it. Changes here show up wherever that
             // element is referenced.

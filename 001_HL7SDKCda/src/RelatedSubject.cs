@@ -30,7 +30,7 @@ namespace HL7SDK.Cda
             OnCreate();
         }
 
-        internal RelatedSubject(HL7SDK.Xml.Cda.POCD_MT000040RelatedSubject element, HL7SDK.Cda.HL73Object parent)
+        internal RelatedSubject(HL7SDK.Xml.Cda.POCD_MT000040RelatedSubject element, HL7SDK.HL73Object parent)
         {
             // The passed element is kept by reference, so this object edits the caller's tree
             // directly.

@@ -30,7 +30,7 @@ namespace HL7SDK.Cda
             OnCreate();
         }
 
-        internal ResponsibleParty(HL7SDK.Xml.Cda.POCD_MT000040ResponsibleParty element, HL7SDK.Cda.HL73Object parent)
+        internal ResponsibleParty(HL7SDK.Xml.Cda.POCD_MT000040ResponsibleParty element, HL7SDK.HL73Object parent)
         {
             // Shares the given element rather than copying it.
             this.element = element;

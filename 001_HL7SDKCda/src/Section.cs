@@ -46,7 +46,7 @@ namespace HL7SDK.Cda
 		/// Wraps an existing element under the given parent. The element is kept by reference, so
 		/// edits through this wrapper change the parent's data.
 		/// </summary>
-		internal Section(HL7SDK.Xml.Cda.POCD_MT000040Section element, HL7SDK.Cda.HL73Object parent)
+		internal Section(HL7SDK.Xml.Cda.POCD_MT000040Section element, HL7SDK.HL73Object parent)
         {
 			this.element = element;
 			this.parent = parent;

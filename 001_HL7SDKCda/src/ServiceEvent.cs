@@ -40,7 +40,7 @@ namespace HL7SDK.Cda
 		/// <summary>
 		/// Wraps an existing element under the given parent, keeping it by reference.
 		/// </summary>
-		internal ServiceEvent(HL7SDK.Xml.Cda.POCD_MT000040ServiceEvent element, HL7SDK.Cda.HL73Object parent)
+		internal ServiceEvent(HL7SDK.Xml.Cda.POCD_MT000040ServiceEvent element, HL7SDK.HL73Object parent)
         {
 			this.element = element;
 			this.parent = parent;

@@ -36,7 +36,7 @@ namespace HL7SDK.Cda
 		}
 
 
-		internal Specimen(HL7SDK.Xml.Cda.POCD_MT000040Specimen element, HL7SDK.Cda.HL73Object parent)
+		internal Specimen(HL7SDK.Xml.Cda.POCD_MT000040Specimen element, HL7SDK.HL73Object parent)
         {
 			this.element = element;
 			this.parent = parent;

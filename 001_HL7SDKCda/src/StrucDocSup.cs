@@ -3,7 +3,6 @@ namespace HL7SDK.Cda
     using System;
 	using System.Linq;
 	
-	using HL7SDK.Interfaces;
 	
 	using SystemModel = System.ComponentModel;
 	

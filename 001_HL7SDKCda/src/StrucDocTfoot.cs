@@ -2,7 +2,6 @@ namespace HL7SDK.Cda
 {
 	using System;
 	
-	using HL7SDK.Interfaces;
 	
 	using SystemModel = System.ComponentModel;
 	

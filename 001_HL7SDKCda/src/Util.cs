@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using HL7SDK.Ext;
 using System.Runtime.InteropServices;
 
 namespace HL7SDK.Cda
@@ -1580,4 +1579,57 @@ namespace HL7SDK.Cda
 		new bool Equals([MarshalAs(UnmanagedType.IDispatch)]object obj);
 	}
 
+	/// <summary>
+	/// Utility functions for COM and .NET callers, and the conversions the data types share.
+	/// </summary>
+	[ComVisible(true)]
+	[System.Runtime.InteropServices.Guid("0c6b5a3e-9d27-4f18-a4e1-5b3c7d2e8f90")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[ComDefaultInterface(typeof(IUtil))]
+	public class Util : IUtil {
+
+		/// <summary>
+		/// The culture that numbers are written and read in, whatever the caller's culture.
+		/// </summary>
+		internal static readonly System.Globalization.CultureInfo DEFAULT_CULTURE_INFO = System.Globalization.CultureInfo.InvariantCulture;
+
+		private static readonly System.Text.RegularExpressions.Regex TIMESTAMP = new System.Text.RegularExpressions.Regex(
+			@"^(\d{4})(?:(\d{2})(?:(\d{2})(?:(\d{2})(?:(\d{2})(?:(\d{2})(\.\d+)?)?)?)?)?)?([+-]\d{4})?$");
+
+		public string CreateGuid(string format = "D") {
+			return System.Guid.NewGuid().ToString(format);
+		}
+
+		/// <summary>
+		/// Reads narrative markup (the content of a section's text element) into a narrative block.
+		/// </summary>
+		public IStrucDocText ParseNarrative(string html) {
+			System.Xml.Serialization.XmlSerializer serializer = new System.Xml.Serialization.XmlSerializer(
+				typeof(HL7SDK.Xml.Cda.StrucDocText), new System.Xml.Serialization.XmlRootAttribute("text") { Namespace = "urn:hl7-org:v3" });
+			using (System.IO.StringReader reader = new System.IO.StringReader("<text xmlns=\"urn:hl7-org:v3\">" + html + "</text>"))
+				return new StrucDocText((HL7SDK.Xml.Cda.StrucDocText)serializer.Deserialize(reader), null);
+		}
+
+		/// <summary>
+		/// Reads a TS value, YYYY[MM[DD[HH[MM[SS[.S…]]]]]][+/-ZZZZ], as its local time; null when
+		/// it does not parse.
+		/// </summary>
+		internal static DateTime? StringToDateTime(string value) {
+			System.Text.RegularExpressions.Match match = TIMESTAMP.Match(value ?? "");
+			if (!match.Success)
+				return null;
+			int[] parts = new int[6];
+			for (int i = 0; i < 6; i++)
+				parts[i] = match.Groups[i + 1].Success ? int.Parse(match.Groups[i + 1].Value, DEFAULT_CULTURE_INFO) : (i < 3 ? 1 : 0);
+			try {
+				DateTime result = new DateTime(parts[0], parts[1], parts[2], parts[3], parts[4], parts[5]);
+				if (match.Groups[7].Success)
+					result = result.AddTicks((long)(double.Parse("0" + match.Groups[7].Value, DEFAULT_CULTURE_INFO) * TimeSpan.TicksPerSecond));
+				return result;
+			}
+			catch (ArgumentOutOfRangeException) {
+				return null;
+			}
+		}
+	}
 }

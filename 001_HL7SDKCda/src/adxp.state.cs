@@ -1,4 +1,3 @@
-using HL7.Dotnet.XmlTools;
 using System;
 using System.Xml.Serialization;
 using System.Runtime.InteropServices;

@@ -197,7 +197,7 @@ namespace HL7SDK.Xml.Ccr
         
         private DurationType[] durationField;
         
-        private IndicationType[][] indicationsField;
+        private IndicationType[] indicationsField;
         
         private CodedDescriptionType[] instructionsField;
         
@@ -260,9 +260,9 @@ namespace HL7SDK.Xml.Ccr
             }
         }
         
-        [System.Xml.Serialization.XmlArrayItemAttribute("Indication", typeof(IndicationType), IsNullable=false)]
+        [System.Xml.Serialization.XmlArrayItemAttribute("Indication", IsNullable=false)]
         [System.Xml.Serialization.XmlArrayAttribute(Order=5)]
-        public IndicationType[][] Indications {
+        public IndicationType[] Indications {
             get {
                 return this.indicationsField;
             }

@@ -16,17 +16,13 @@ namespace HL7SDK.Xml.GreenCda
     [System.Xml.Serialization.XmlRootAttribute(Namespace="urn:hl7-org:greencda:c32", IsNullable=false)]
     public class ol : object, System.ComponentModel.INotifyPropertyChanged {
         
-        private object[][] liField;
+        private li[] liField;
         
         private string[] textField;
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlArrayItemAttribute("br", typeof(br), IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("b", typeof(b), IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("i", typeof(i), IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("u", typeof(u), IsNullable=false)]
-        [System.Xml.Serialization.XmlArrayItemAttribute("a", typeof(a), IsNullable=false)]
-        public object[][] li {
+        [System.Xml.Serialization.XmlElementAttribute("li")]
+        public li[] li {
             get {
                 return this.liField;
             }

@@ -1,0 +1,81 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// The PatientRole class of CDA
+	/// </summary>
+	/// <remarks>
+	/// Model Type: class
+	/// Description: The patient role of the record target.
+	/// </remarks>
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("2aec8bcb-3b13-4377-9c5d-a463a9ca282b")]
+	[ComVisible(true)]
+	public interface IPatientRole : IHL73Object, ICDAObject, ICDAElement
+	{
+		/// <summary>
+		/// The Xml representation of this object
+		/// </summary>
+		[DispId(1001), Browsable(false)]
+		new string Xml { get; }
+		/// <summary>
+		/// Defer processing of the HL7 elements until an attribute or operation on the object is called
+		/// </summary>
+		[DispId(1002), Browsable(false)]
+		new bool Lazy { get;set; }
+		/// <summary>
+		/// Collection of child HL7 objects contained by this object
+		/// </summary>
+		[DispId(2000), Browsable(false)]
+		new IHL73ObjectCollection ChildObjects { get; }
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		ICSCollection RealmCode { get; }
+		/// <summary>
+		/// The InfrastructureRoottypeId object
+		/// </summary>
+		IInfrastructureRoottypeId TypeId { get;set; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		IIICollection TemplateId { get; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		IIICollection Id { get; }
+		/// <summary>
+		/// Gets the collection of AD
+		/// </summary>
+		IADCollection Addr { get; }
+		/// <summary>
+		/// Gets the collection of TEL
+		/// </summary>
+		ITELCollection Telecom { get; }
+		/// <summary>
+		/// The Patient object
+		/// </summary>
+		IPatient Patient { get;set; }
+		/// <summary>
+		/// The Organization object
+		/// </summary>
+		IOrganization ProviderOrganization { get;set; }
+		/// <summary>
+		/// Null flavor property
+		/// </summary>
+		string NullFlavor { get;set; }
+		/// <summary>
+		/// The ClassCode property
+		/// </summary>
+		string ClassCode { get;set; }
+		/// <summary>
+		/// Determines whether the specified object is equal to this object
+		/// </summary>
+		/// <returns>true if the objects are equal; otherwise false</returns>
+		[DispId(1000)]
+		new bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}

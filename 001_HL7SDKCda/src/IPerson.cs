@@ -1,0 +1,69 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// The Person class of CDA
+	/// </summary>
+	/// <remarks>
+	/// Model Type: class
+	/// Description: A person.
+	/// </remarks>
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("f3e2e7ab-175e-4dc3-9172-889d50e2dfc5")]
+	[ComVisible(true)]
+	public interface IPerson : IHL73Object, ICDAObject, ICDAElement
+	{
+		/// <summary>
+		/// The Xml representation of this object
+		/// </summary>
+		[DispId(1001), Browsable(false)]
+		new string Xml { get; }
+		/// <summary>
+		/// Defer processing of the HL7 elements until an attribute or operation on the object is called
+		/// </summary>
+		[DispId(1002), Browsable(false)]
+		new bool Lazy { get;set; }
+		/// <summary>
+		/// Collection of child HL7 objects contained by this object
+		/// </summary>
+		[DispId(2000), Browsable(false)]
+		new IHL73ObjectCollection ChildObjects { get; }
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		ICSCollection RealmCode { get; }
+		/// <summary>
+		/// The InfrastructureRoottypeId object
+		/// </summary>
+		IInfrastructureRoottypeId TypeId { get;set; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		IIICollection TemplateId { get; }
+		/// <summary>
+		/// Gets the collection of PN
+		/// </summary>
+		IPNCollection Name { get; }
+		/// <summary>
+		/// Null flavor property
+		/// </summary>
+		string NullFlavor { get;set; }
+		/// <summary>
+		/// The ClassCode property
+		/// </summary>
+		string ClassCode { get;set; }
+		/// <summary>
+		/// The DeterminerCode property
+		/// </summary>
+		string DeterminerCode { get;set; }
+		/// <summary>
+		/// Determines whether the specified object is equal to this object
+		/// </summary>
+		/// <returns>true if the objects are equal; otherwise false</returns>
+		[DispId(1000)]
+		new bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}
