@@ -9,7 +9,6 @@ namespace HL7SDK.Cda
 	using HL7SDK;
 	using HL7SDK.Cda;
 	using InfrastructureRoot = HL7SDK.Cda.InfrastructureRoot;
-	using Coordinator = HL7SDK.Services.IServicesCoordinator;
 
 	/// <summary>
 	/// Wrapper class for HL7SDK.Xml.Cda.POCD_MT000040Component5.

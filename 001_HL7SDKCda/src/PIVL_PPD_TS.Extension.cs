@@ -76,7 +76,7 @@ namespace HL7SDK.Cda
                     // mode changes the output.
                     this.Element.phase = (new HL7SDK.Xml.Cda.IVL_PPD_TS());
                 }
-                return this.ElementFactory.Wrap(this.Element.phase, this) as IIVL_PPD_TS;
+                return ElementFactory.Wrap(this.Element.phase, this) as IIVL_PPD_TS;
             }
             set
             {
@@ -121,7 +121,7 @@ namespace HL7SDK.Cda
                     }
                     this.Element.period = (new HL7SDK.Xml.Cda.PPD_PQ());
                 }
-                return this.ElementFactory.Wrap(this.Element.period, this) as IPPD_PQ;
+                return ElementFactory.Wrap(this.Element.period, this) as IPPD_PQ;
             }
             set
             {

@@ -76,7 +76,7 @@ namespace HL7SDK.Cda
                     // mode changes the output.
                     this.Element.phase = (new HL7SDK.Xml.Cda.IVL_TS());
                 }
-                return this.ElementFactory.Wrap(this.Element.phase, this) as IIVL_TS;
+                return ElementFactory.Wrap(this.Element.phase, this) as IIVL_TS;
             }
             set
             {
@@ -117,7 +117,7 @@ namespace HL7SDK.Cda
                     }
                     this.Element.period = (new HL7SDK.Xml.Cda.PQ());
                 }
-                return this.ElementFactory.Wrap(this.Element.period, this) as IPQ;
+                return ElementFactory.Wrap(this.Element.period, this) as IPQ;
             }
             set
             {

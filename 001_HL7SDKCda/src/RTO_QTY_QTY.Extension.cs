@@ -24,7 +24,7 @@ namespace HL7SDK.Cda
                 }
                 // The wrapper is given this object's parent, not this object, as its parent,
                 // unlike the lazy getters in the other types.
-                return this.ElementFactory.Wrap(this.Element.denominator, this.parent) as IQTY;
+                return ElementFactory.Wrap(this.Element.denominator, this.parent) as IQTY;
             }
             set
             {
@@ -57,7 +57,7 @@ namespace HL7SDK.Cda
                     return null;
                 }
                 // Wrapped with this object's parent as parent, the same as Denominator.
-                return this.ElementFactory.Wrap(this.Element.numerator, this.parent) as IQTY;
+                return ElementFactory.Wrap(this.Element.numerator, this.parent) as IQTY;
             }
             set
             {

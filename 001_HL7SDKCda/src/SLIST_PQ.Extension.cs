@@ -106,7 +106,7 @@ namespace HL7SDK.Cda
                     // changes the output.
                     this.Element.origin = (new HL7SDK.Xml.Cda.PQ());
                 }
-                return this.ElementFactory.Wrap(this.Element.origin, this) as IPQ;
+                return ElementFactory.Wrap(this.Element.origin, this) as IPQ;
             }
             set
             {
@@ -147,7 +147,7 @@ namespace HL7SDK.Cda
                     }
                     this.Element.scale = (new HL7SDK.Xml.Cda.PQ());
                 }
-                return this.ElementFactory.Wrap(this.Element.scale, this) as IPQ;
+                return ElementFactory.Wrap(this.Element.scale, this) as IPQ;
             }
             set
             {

@@ -7,7 +7,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocColgroup
@@ -31,7 +31,7 @@ namespace HL7SDK.Cda {
 		{
 			// A fresh element is created so that a wrapper built with no arguments always has
 			// something to read and write.
-			this.element = new Act.StrucDocColgroup();
+			this.element = new XmlCda.StrucDocColgroup();
 			// Subscribing forwards every change on the wrapped element through this wrapper's own
 			// PropertyChanged, so bound clients see edits made at either level.
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
@@ -144,7 +144,7 @@ namespace HL7SDK.Cda {
 			get { return (StrucDocColgroupAlign)Element.align; }
 			// Setting a value also sets alignSpecified, because the XML serializer writes align
 			// only when that flag is true; assigning the default value still emits the attribute.
-			set { Element.align = (Act.StrucDocColgroupAlign)value; 
+			set { Element.align = (XmlCda.StrucDocColgroupAlign)value; 
 				Element.alignSpecified = true;}
 		}
 		///<summary>
@@ -190,7 +190,7 @@ namespace HL7SDK.Cda {
 		{
 			get { return (StrucDocColgroupValign)Element.valign; }
 			// As with align, valignSpecified must be true or the serializer leaves valign out.
-			set { Element.valign = (Act.StrucDocColgroupValign)value; 
+			set { Element.valign = (XmlCda.StrucDocColgroupValign)value; 
 				Element.valignSpecified = true;}
 		}
 		///<summary>
@@ -213,7 +213,7 @@ namespace HL7SDK.Cda {
 			// adding a second subscription.
 			if (element == null)
 			{
-				this.element = new Act.StrucDocColgroup();
+				this.element = new XmlCda.StrucDocColgroup();
 				// The handler is added only when the element is created here, matching the single
 				// subscription made in the constructors.
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);

@@ -6,7 +6,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocContent
@@ -28,7 +28,7 @@ namespace HL7SDK.Cda {
 		public StrucDocContent() 
 		{
 			// A new element is allocated so that Items and the attributes work right away.
-			this.element = new Act.StrucDocContent();
+			this.element = new XmlCda.StrucDocContent();
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 
 			OnCreate();
@@ -93,7 +93,7 @@ namespace HL7SDK.Cda {
 			get { return (StrucDocContentRevised)Element.revised; }
 			// revisedSpecified is set together with the value because XML serialization omits
 			// revised while that flag is false.
-			set { Element.revised = (Act.StrucDocContentRevised)value; 
+			set { Element.revised = (XmlCda.StrucDocContentRevised)value; 
 				Element.revisedSpecified = true;}
 		}
 		///<summary>
@@ -114,7 +114,7 @@ namespace HL7SDK.Cda {
 			// This only creates an element when none exists, so repeated calls are harmless.
 			if (element == null)
 			{
-				this.element = new Act.StrucDocContent();
+				this.element = new XmlCda.StrucDocContent();
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 			}
 		}
@@ -131,7 +131,7 @@ namespace HL7SDK.Cda {
 				return new StrucDocElementCollection( this, 
 							() => Element.Items,
 							v => Element.Items = v, 
-							new Type[] { typeof( string), typeof( Act.StrucDocBr), typeof( Act.StrucDocContent), typeof( Act.StrucDocFootnote), typeof( Act.StrucDocFootnoteRef), typeof( Act.StrucDocLinkHtml), typeof( Act.StrucDocRenderMultiMedia), typeof( Act.StrucDocSub), typeof( Act.StrucDocSup)});
+							new Type[] { typeof( string), typeof( XmlCda.StrucDocBr), typeof( XmlCda.StrucDocContent), typeof( XmlCda.StrucDocFootnote), typeof( XmlCda.StrucDocFootnoteRef), typeof( XmlCda.StrucDocLinkHtml), typeof( XmlCda.StrucDocRenderMultiMedia), typeof( XmlCda.StrucDocSub), typeof( XmlCda.StrucDocSup)});
 			}
 		}
 	}

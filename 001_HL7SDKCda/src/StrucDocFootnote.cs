@@ -6,7 +6,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocFootnote
@@ -28,7 +28,7 @@ namespace HL7SDK.Cda {
 		public StrucDocFootnote() 
 		{
 			// Every footnote built this way gets its own new element.
-			this.element = new Act.StrucDocFootnote();
+			this.element = new XmlCda.StrucDocFootnote();
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 
 			OnCreate();
@@ -90,7 +90,7 @@ namespace HL7SDK.Cda {
 			// An existing element is never replaced here.
 			if (element == null)
 			{
-				this.element = new Act.StrucDocFootnote();
+				this.element = new XmlCda.StrucDocFootnote();
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 			}
 		}
@@ -107,7 +107,7 @@ namespace HL7SDK.Cda {
 				return new StrucDocElementCollection( this, 
 							() => Element.Items,
 							v => Element.Items = v, 
-							new Type[] { typeof( Act.StrucDocBr), typeof( Act.StrucDocContent), typeof( Act.StrucDocLinkHtml), typeof( Act.StrucDocList), typeof( Act.StrucDocParagraph), typeof( Act.StrucDocRenderMultiMedia), typeof( Act.StrucDocSub), typeof( Act.StrucDocSup), typeof( Act.StrucDocTable)});
+							new Type[] { typeof( XmlCda.StrucDocBr), typeof( XmlCda.StrucDocContent), typeof( XmlCda.StrucDocLinkHtml), typeof( XmlCda.StrucDocList), typeof( XmlCda.StrucDocParagraph), typeof( XmlCda.StrucDocRenderMultiMedia), typeof( XmlCda.StrucDocSub), typeof( XmlCda.StrucDocSup), typeof( XmlCda.StrucDocTable)});
 			}
 		}
 	}

@@ -6,7 +6,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocFootnoteRef
@@ -29,7 +29,7 @@ namespace HL7SDK.Cda {
 		public StrucDocFootnoteRef() 
 		{
 			// A new element is created so IDREF can be set at once.
-			this.element = new Act.StrucDocFootnoteRef();
+			this.element = new XmlCda.StrucDocFootnoteRef();
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 
 			OnCreate();
@@ -103,7 +103,7 @@ namespace HL7SDK.Cda {
 			// The guard keeps an existing element and its handler in place.
 			if (element == null)
 			{
-				this.element = new Act.StrucDocFootnoteRef();
+				this.element = new XmlCda.StrucDocFootnoteRef();
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 			}
 		}

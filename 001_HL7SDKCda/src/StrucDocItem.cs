@@ -6,7 +6,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocItem
@@ -27,7 +27,7 @@ namespace HL7SDK.Cda {
 		///<summary></summary>
 		public StrucDocItem() 
 		{
-			this.element = new Act.StrucDocItem();
+			this.element = new XmlCda.StrucDocItem();
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 
 			OnCreate();
@@ -66,7 +66,7 @@ namespace HL7SDK.Cda {
 				// creating one, so merely reading does not add a caption element.
 				if (Element.caption == null) { 
 					if (Lazy == false) return null; 
-					else Element.caption = new Act.StrucDocCaption();}
+					else Element.caption = new XmlCda.StrucDocCaption();}
 				// A new wrapper is made on each read, so two reads may not return the same object.
 				return ElementFactory.Wrap(Element.caption, this) as IStrucDocCaption; }
 			set {
@@ -120,7 +120,7 @@ namespace HL7SDK.Cda {
 		{
 			if (element == null)
 			{
-				this.element = new Act.StrucDocItem();
+				this.element = new XmlCda.StrucDocItem();
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 			}
 		}
@@ -137,7 +137,7 @@ namespace HL7SDK.Cda {
 				return new StrucDocElementCollection( this, 
 							() => Element.Items,
 							v => Element.Items = v, 
-							new Type[] { typeof( Act.StrucDocBr), typeof( Act.StrucDocContent), typeof( Act.StrucDocFootnote), typeof( Act.StrucDocFootnoteRef), typeof( Act.StrucDocLinkHtml), typeof( Act.StrucDocList), typeof( Act.StrucDocParagraph), typeof( Act.StrucDocRenderMultiMedia), typeof( Act.StrucDocSub), typeof( Act.StrucDocSup), typeof( Act.StrucDocTable)});
+							new Type[] { typeof( XmlCda.StrucDocBr), typeof( XmlCda.StrucDocContent), typeof( XmlCda.StrucDocFootnote), typeof( XmlCda.StrucDocFootnoteRef), typeof( XmlCda.StrucDocLinkHtml), typeof( XmlCda.StrucDocList), typeof( XmlCda.StrucDocParagraph), typeof( XmlCda.StrucDocRenderMultiMedia), typeof( XmlCda.StrucDocSub), typeof( XmlCda.StrucDocSup), typeof( XmlCda.StrucDocTable)});
 			}
 		}
 	}

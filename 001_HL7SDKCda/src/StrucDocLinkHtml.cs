@@ -6,7 +6,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocLinkHtml
@@ -27,7 +27,7 @@ namespace HL7SDK.Cda {
 		///<summary></summary>
 		public StrucDocLinkHtml() 
 		{
-			this.element = new Act.StrucDocLinkHtml();
+			this.element = new XmlCda.StrucDocLinkHtml();
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 
 			OnCreate();
@@ -145,7 +145,7 @@ namespace HL7SDK.Cda {
 			// An existing element is kept, so calling this again adds no second handler.
 			if (element == null)
 			{
-				this.element = new Act.StrucDocLinkHtml();
+				this.element = new XmlCda.StrucDocLinkHtml();
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 			}
 		}
@@ -162,7 +162,7 @@ namespace HL7SDK.Cda {
 				return new StrucDocElementCollection( this, 
 							() => Element.Items,
 							v => Element.Items = v, 
-							new Type[] { typeof( Act.StrucDocFootnote), typeof( Act.StrucDocFootnoteRef)});
+							new Type[] { typeof( XmlCda.StrucDocFootnote), typeof( XmlCda.StrucDocFootnoteRef)});
 			}
 		}
 	}

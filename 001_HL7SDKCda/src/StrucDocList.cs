@@ -6,7 +6,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocList
@@ -27,7 +27,7 @@ namespace HL7SDK.Cda {
 		///<summary></summary>
 		public StrucDocList() 
 		{
-			this.element = new Act.StrucDocList();
+			this.element = new XmlCda.StrucDocList();
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 
 			OnCreate();
@@ -65,7 +65,7 @@ namespace HL7SDK.Cda {
 				if (Element.caption == null) { 
 					// Without Lazy, a missing caption stays missing and the getter returns null.
 					if (Lazy == false) return null; 
-					else Element.caption = new Act.StrucDocCaption();}
+					else Element.caption = new XmlCda.StrucDocCaption();}
 				return ElementFactory.Wrap(Element.caption, this) as IStrucDocCaption; }
 			set {
 				if(value == null)
@@ -135,7 +135,7 @@ namespace HL7SDK.Cda {
 			get { return (StrucDocListListType)Element.listType; }
 			// listType has no Specified flag, so the serializer's default handling decides when it
 			// is written.
-			set { Element.listType = (Act.StrucDocListListType)value; }
+			set { Element.listType = (XmlCda.StrucDocListListType)value; }
 		}
 
 		///<summary>
@@ -146,7 +146,7 @@ namespace HL7SDK.Cda {
 			// Nothing is replaced when an element already exists.
 			if (element == null)
 			{
-				this.element = new Act.StrucDocList();
+				this.element = new XmlCda.StrucDocList();
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 			}
 		}

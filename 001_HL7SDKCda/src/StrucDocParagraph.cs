@@ -6,7 +6,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocParagraph
@@ -27,7 +27,7 @@ namespace HL7SDK.Cda {
 		///<summary></summary>
 		public StrucDocParagraph() 
 		{
-			this.element = new Act.StrucDocParagraph();
+			this.element = new XmlCda.StrucDocParagraph();
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 
 			OnCreate();
@@ -66,7 +66,7 @@ namespace HL7SDK.Cda {
 					// When Lazy is false, reading a missing caption returns null and leaves the
 					// XML unchanged.
 					if (Lazy == false) return null; 
-					else Element.caption = new Act.StrucDocCaption();}
+					else Element.caption = new XmlCda.StrucDocCaption();}
 				return ElementFactory.Wrap(Element.caption, this) as IStrucDocCaption; }
 			set {
 				if(value == null)
@@ -117,7 +117,7 @@ namespace HL7SDK.Cda {
 		{
 			if (element == null)
 			{
-				this.element = new Act.StrucDocParagraph();
+				this.element = new XmlCda.StrucDocParagraph();
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 			}
 		}
@@ -134,7 +134,7 @@ namespace HL7SDK.Cda {
 				return new StrucDocElementCollection( this, 
 							() => Element.Items,
 							v => Element.Items = v, 
-							new Type[] { typeof( Act.StrucDocBr), typeof( Act.StrucDocContent), typeof( Act.StrucDocFootnote), typeof( Act.StrucDocFootnoteRef), typeof( Act.StrucDocLinkHtml), typeof( Act.StrucDocRenderMultiMedia), typeof( Act.StrucDocSub), typeof( Act.StrucDocSup)});
+							new Type[] { typeof( XmlCda.StrucDocBr), typeof( XmlCda.StrucDocContent), typeof( XmlCda.StrucDocFootnote), typeof( XmlCda.StrucDocFootnoteRef), typeof( XmlCda.StrucDocLinkHtml), typeof( XmlCda.StrucDocRenderMultiMedia), typeof( XmlCda.StrucDocSub), typeof( XmlCda.StrucDocSup)});
 			}
 		}
 	}

@@ -6,7 +6,7 @@ namespace HL7SDK.Cda {
 	using System.Xml.Schema;
 	using System.ComponentModel;
 	using System.Runtime.InteropServices;
-	using Act = HL7SDK.Xml.Cda;
+	using XmlCda = HL7SDK.Xml.Cda;
 	
 	///<summary>
 	///Wrapper class for HL7SDK.Xml.Cda.StrucDocRenderMultiMedia
@@ -27,7 +27,7 @@ namespace HL7SDK.Cda {
 		///<summary></summary>
 		public StrucDocRenderMultiMedia() 
 		{
-			this.element = new Act.StrucDocRenderMultiMedia();
+			this.element = new XmlCda.StrucDocRenderMultiMedia();
 			Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 
 			OnCreate();
@@ -66,7 +66,7 @@ namespace HL7SDK.Cda {
 					// When Lazy is false, a missing caption reads as null; when it is true, one is
 					// created and stored on first read.
 					if (Lazy == false) return null; 
-					else Element.caption = new Act.StrucDocCaption();}
+					else Element.caption = new XmlCda.StrucDocCaption();}
 				return ElementFactory.Wrap(Element.caption, this) as IStrucDocCaption; }
 			set {
 				if(value == null)
@@ -131,7 +131,7 @@ namespace HL7SDK.Cda {
 			// An existing element and its handler are left untouched.
 			if (element == null)
 			{
-				this.element = new Act.StrucDocRenderMultiMedia();
+				this.element = new XmlCda.StrucDocRenderMultiMedia();
 				Element.PropertyChanged += new System.ComponentModel.PropertyChangedEventHandler(RaisePropertyChanged);
 			}
 		}

@@ -8,7 +8,6 @@ namespace HL7SDK.Cda
 	using HL7SDK.Xml.Cda;
 	
 	using System.Linq.Expressions;
-	using Core = HL7SDK.Cda.Core;
 
 
     /// <summary>

@@ -9,7 +9,6 @@ using SystemModel = System.ComponentModel;
 
 using HL7SDK.Cda;
 using HL7SDK.Xml.Cda;
-using Core = HL7SDK.Cda.Core;
 using SDK = HL7SDK;
 using XSDK = HL7SDK.Xml.Cda;
 

@@ -1,0 +1,62 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+	using HL7SDK.Xml.Cda;
+
+	/// <summary>
+	/// The InformationRecipient class of CDA
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("8e81af01-2cca-43e8-900c-09a8d6e69f92")]
+	[ComVisible(true)]
+	public interface IInformationRecipient : IHL73Object, ICDAObject, ICDAElement
+	{
+		/// <summary>
+		/// The Xml representation of this object
+		/// </summary>
+		[DispId(1001), Browsable(false)]
+		new string Xml { get; }
+		/// <summary>
+		/// Defer processing of the HL7 elements until an attribute or operation on the object is called
+		/// </summary>
+		[DispId(1002), Browsable(false)]
+		new bool Lazy { get; set; }
+		/// <summary>
+		/// Collection of child HL7 objects contained by this object
+		/// </summary>
+		[DispId(2000), Browsable(false)]
+		new IHL73ObjectCollection ChildObjects { get; }
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		new ICSCollection RealmCode { get; }
+		/// <summary>
+		/// The InfrastructureRoottypeId object
+		/// </summary>
+		new IInfrastructureRoottypeId TypeId { get; set; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		new IIICollection TemplateId { get; }
+		/// <summary>
+		/// The IntendedRecipient object
+		/// </summary>
+		IIntendedRecipient IntendedRecipient { get; set; }
+		/// <summary>
+		/// The NullFlavor property
+		/// </summary>
+		new string NullFlavor { get; set; }
+		/// <summary>
+		/// The TypeCode property
+		/// </summary>
+		x_InformationRecipient TypeCode { get; set; }
+		/// <summary>
+		/// Determines whether the specified object is equal to this object
+		/// </summary>
+		/// <returns>true if the objects are equal; otherwise false</returns>
+		[DispId(1000)]
+		new bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}

@@ -1,0 +1,73 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// The LegalAuthenticator class of CDA
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("ea02d776-8cab-44fb-99c8-9a12564bbf4e")]
+	[ComVisible(true)]
+	public interface ILegalAuthenticator : IHL73Object, ICDAObject, ICDAElement
+	{
+		/// <summary>
+		/// The Xml representation of this object
+		/// </summary>
+		[DispId(1001), Browsable(false)]
+		new string Xml { get; }
+		/// <summary>
+		/// Defer processing of the HL7 elements until an attribute or operation on the object is called
+		/// </summary>
+		[DispId(1002), Browsable(false)]
+		new bool Lazy { get; set; }
+		/// <summary>
+		/// Collection of child HL7 objects contained by this object
+		/// </summary>
+		[DispId(2000), Browsable(false)]
+		new IHL73ObjectCollection ChildObjects { get; }
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		new ICSCollection RealmCode { get; }
+		/// <summary>
+		/// The InfrastructureRoottypeId object
+		/// </summary>
+		new IInfrastructureRoottypeId TypeId { get; set; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		new IIICollection TemplateId { get; }
+		/// <summary>
+		/// The TS object
+		/// </summary>
+		ITS Time { get; set; }
+		/// <summary>
+		/// The CS object
+		/// </summary>
+		ICS SignatureCode { get; set; }
+		/// <summary>
+		/// The AssignedEntity object
+		/// </summary>
+		IAssignedEntity AssignedEntity { get; set; }
+		/// <summary>
+		/// The NullFlavor property
+		/// </summary>
+		new string NullFlavor { get; set; }
+		/// <summary>
+		/// The TypeCode property
+		/// </summary>
+		string TypeCode { get; set; }
+		/// <summary>
+		/// The ContextControlCode property
+		/// </summary>
+		string ContextControlCode { get; set; }
+		/// <summary>
+		/// Determines whether the specified object is equal to this object
+		/// </summary>
+		/// <returns>true if the objects are equal; otherwise false</returns>
+		[DispId(1000)]
+		new bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}

@@ -1,0 +1,66 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+	using HL7SDK.Xml.Cda;
+
+	/// <summary>
+	/// The Location class of CDA
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("0ce1fe4f-1c6b-4e50-a997-d7f1f293731a")]
+	[ComVisible(true)]
+	public interface ILocation : IHL73Object, ICDAObject, ICDAElement
+	{
+		/// <summary>
+		/// The Xml representation of this object
+		/// </summary>
+		[DispId(1001), Browsable(false)]
+		new string Xml { get; }
+		/// <summary>
+		/// Defer processing of the HL7 elements until an attribute or operation on the object is called
+		/// </summary>
+		[DispId(1002), Browsable(false)]
+		new bool Lazy { get; set; }
+		/// <summary>
+		/// Collection of child HL7 objects contained by this object
+		/// </summary>
+		[DispId(2000), Browsable(false)]
+		new IHL73ObjectCollection ChildObjects { get; }
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		new ICSCollection RealmCode { get; }
+		/// <summary>
+		/// The InfrastructureRoottypeId object
+		/// </summary>
+		new IInfrastructureRoottypeId TypeId { get; set; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		new IIICollection TemplateId { get; }
+		/// <summary>
+		/// The HealthCareFacility object
+		/// </summary>
+		IHealthCareFacility HealthCareFacility { get; set; }
+		/// <summary>
+		/// The NullFlavor property
+		/// </summary>
+		new string NullFlavor { get; set; }
+		/// <summary>
+		/// The TypeCode property
+		/// </summary>
+		ParticipationTargetLocation TypeCode { get; set; }
+		/// <summary>
+		/// The TypeCodeSpecified property
+		/// </summary>
+		bool TypeCodeSpecified { get; set; }
+		/// <summary>
+		/// Determines whether the specified object is equal to this object
+		/// </summary>
+		/// <returns>true if the objects are equal; otherwise false</returns>
+		[DispId(1000)]
+		new bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}

@@ -1,0 +1,76 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.Collections;
+	using System.Collections.Generic;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// A collection of IMO objects
+	/// </summary>
+	[ComVisible(true)]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("3c3c0ead-f10f-4a9c-865d-f7492b513196")]
+    public interface IMOCollection : ICDACollection, System.Collections.IEnumerable, System.Collections.Generic.IEnumerable<IMO>
+	{
+		/// <summary>
+		/// Gets the collection item at the specified index.
+		/// </summary>
+		[DispId(0)]
+		IMO this[int index] { get; }
+		/// <summary>
+		/// Gets the number of elements actually contained in this collection.
+		/// </summary>
+		[DispId(1)]
+		new int Count { get; }
+		/// <summary>
+		/// Deletes the item at the given index position
+		/// </summary>
+		/// <param name="index">either an integer index or an object that implemented IEquatable</param>
+		/// <returns>true if successful; otherwise there was no item at the provided position</returns>
+		[DispId(2)]
+		new bool Delete(object index);
+		/// <summary>
+		/// Adds a IMO to this collection
+		/// </summary>
+		/// <param name="value">the object to add to the collection</param>
+		[DispId(3)]
+		void Add(IMO value);
+		/// <summary>
+		/// Removes all the HL7 items in this collection
+		/// </summary>
+		[DispId(5)]
+		new void Clear();
+		/// <summary>
+		/// Determines whether a IMO is in this collection
+		/// </summary>
+		/// <returns>true if this collection contains the value; otherwise false</returns>
+		[DispId(6)]
+		bool Contains(IMO value);
+		/// <summary>
+		/// Searches for the specified object in the collection
+		/// </summary>
+		/// <param name="item">The IMO to locate</param>
+		/// <returns>The index of the element if found in the collection; otherwise -1</returns>
+		[DispId(7)]
+		int IndexOf(IMO item);
+		/// <summary>
+		/// Exchanges the specified items with each other
+		/// </summary>
+		/// <param name="item1">The first IMO to exchange</param>
+		/// <param name="item2">The second IMO to exchange</param>
+		[DispId(8)]
+		void Exchange(IMO item1, IMO item2);
+		/// <summary>
+		/// Create an enumerator for this collection
+		/// </summary>
+        [DispId(-4)]
+		new System.Collections.IEnumerator GetEnumerator();
+		/// <summary>
+		/// Appends a new IMO to the end of this collection
+		/// </summary>
+		/// <returns>The appended IMO</returns>
+		[DispId(4)]
+		IMO Append();
+	}
+}

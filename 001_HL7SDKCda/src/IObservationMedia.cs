@@ -1,0 +1,121 @@
+namespace HL7SDK.Cda
+{
+	using System;
+	using System.ComponentModel;
+	using System.Runtime.InteropServices;
+
+	/// <summary>
+	/// The ObservationMedia class of CDA
+	/// </summary>
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
+	[Guid("df702ed2-6a7d-4bc7-b1e0-b29ef3cdc94b")]
+	[ComVisible(true)]
+	public interface IObservationMedia : IHL73Object, ICDAObject, ICDAElement
+	{
+		/// <summary>
+		/// The Xml representation of this object
+		/// </summary>
+		[DispId(1001), Browsable(false)]
+		new string Xml { get; }
+		/// <summary>
+		/// Defer processing of the HL7 elements until an attribute or operation on the object is called
+		/// </summary>
+		[DispId(1002), Browsable(false)]
+		new bool Lazy { get; set; }
+		/// <summary>
+		/// Collection of child HL7 objects contained by this object
+		/// </summary>
+		[DispId(2000), Browsable(false)]
+		new IHL73ObjectCollection ChildObjects { get; }
+		/// <summary>
+		/// Gets the collection of CS
+		/// </summary>
+		new ICSCollection RealmCode { get; }
+		/// <summary>
+		/// The InfrastructureRoottypeId object
+		/// </summary>
+		new IInfrastructureRoottypeId TypeId { get; set; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		new IIICollection TemplateId { get; }
+		/// <summary>
+		/// Gets the collection of II
+		/// </summary>
+		IIICollection Id { get; }
+		/// <summary>
+		/// The CS object
+		/// </summary>
+		ICS LanguageCode { get; set; }
+		/// <summary>
+		/// The ED object
+		/// </summary>
+		IED Value { get; set; }
+		/// <summary>
+		/// The Subject object
+		/// </summary>
+		ISubject Subject { get; set; }
+		/// <summary>
+		/// Gets the collection of Specimen
+		/// </summary>
+		ISpecimenCollection Specimen { get; }
+		/// <summary>
+		/// Gets the collection of Performer2
+		/// </summary>
+		IPerformer2Collection Performer { get; }
+		/// <summary>
+		/// Gets the collection of Author
+		/// </summary>
+		IAuthorCollection Author { get; }
+		/// <summary>
+		/// Gets the collection of Informant12
+		/// </summary>
+		IInformant12Collection Informant { get; }
+		/// <summary>
+		/// Gets the collection of Participant2
+		/// </summary>
+		IParticipant2Collection Participant { get; }
+		/// <summary>
+		/// Gets the collection of EntryRelationship
+		/// </summary>
+		IEntryRelationshipCollection EntryRelationship { get; }
+		/// <summary>
+		/// Gets the collection of Reference
+		/// </summary>
+		IReferenceCollection Reference { get; }
+		/// <summary>
+		/// Gets the collection of Precondition
+		/// </summary>
+		IPreconditionCollection Precondition { get; }
+		/// <summary>
+		/// The XmlId property
+		/// </summary>
+		string XmlId { get; set; }
+		/// <summary>
+		/// The NullFlavor property
+		/// </summary>
+		new string NullFlavor { get; set; }
+		/// <summary>
+		/// The ClassCode property
+		/// </summary>
+		string ClassCode { get; set; }
+		/// <summary>
+		/// The MoodCode property
+		/// </summary>
+		string MoodCode { get; set; }
+		/// <summary>
+		/// The Load method
+		/// </summary>
+		void Load(object source);
+		/// <summary>
+		/// The Save method
+		/// </summary>
+		void Save(object destination);
+		/// <summary>
+		/// Determines whether the specified object is equal to this object
+		/// </summary>
+		/// <returns>true if the objects are equal; otherwise false</returns>
+		[DispId(1000)]
+		new bool Equals([MarshalAs(UnmanagedType.IDispatch)] object obj);
+	}
+}
