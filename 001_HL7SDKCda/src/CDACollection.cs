@@ -129,6 +129,7 @@ namespace HL7SDK.Cda
         public TInterface Append()
         {
             TWrapper item = new TWrapper();
+            item.Lazy = parent.Lazy;
             Add(item);
             return item;
         }

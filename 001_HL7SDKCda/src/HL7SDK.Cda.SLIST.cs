@@ -75,7 +75,7 @@ namespace HL7SDK.Cda
                 
                 // The values are joined with single spaces, the same separator the getter splits
                 // on; for example {1, 2, 3} is stored as "1 2 3".
-                this.Element.digits = String.Join(" ", value);
+                this.Element.digits = String.Join(" ", Array.ConvertAll(value, v => v.ToString(Util.DEFAULT_CULTURE_INFO)));
             }
         }
         

@@ -26,7 +26,7 @@ namespace HL7SDK.Cda
 				int result = 0;
 				// A missing, empty or non-numeric text, or one outside the int range, reads as 0,
 				// so 0 cannot be told apart from an invalid value here.
-				if (int.TryParse(this.Element.value, out result))
+				if (int.TryParse(this.Element.value, System.Globalization.NumberStyles.Integer, Util.DEFAULT_CULTURE_INFO, out result))
 				{
 					return result;
 				}
@@ -36,7 +36,7 @@ namespace HL7SDK.Cda
 			{
 				// Stored as text on the element; for example -42 becomes "-42", which the getter
 				// parses back unchanged.
-				this.Element.value = System.Convert.ToString(@value);
+				this.Element.value = System.Convert.ToString(@value, Util.DEFAULT_CULTURE_INFO);
 			}
 		}
 

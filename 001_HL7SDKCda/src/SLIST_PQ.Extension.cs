@@ -49,7 +49,7 @@ namespace HL7SDK.Cda
 
                 // Numbers are joined with single spaces, the form the getter splits on; [3, 4, 5]
                 // becomes "3 4 5".
-                Element.digits = string.Join(" ", value);
+                Element.digits = string.Join(" ", System.Array.ConvertAll(value, v => v.ToString(Util.DEFAULT_CULTURE_INFO)));
             }
         }
 

@@ -1594,7 +1594,7 @@ namespace HL7SDK.Cda
 		internal static readonly System.Globalization.CultureInfo DEFAULT_CULTURE_INFO = System.Globalization.CultureInfo.InvariantCulture;
 
 		private static readonly System.Text.RegularExpressions.Regex TIMESTAMP = new System.Text.RegularExpressions.Regex(
-			@"^(\d{4})(?:(\d{2})(?:(\d{2})(?:(\d{2})(?:(\d{2})(?:(\d{2})(\.\d+)?)?)?)?)?)?([+-]\d{4})?$");
+			@"^([0-9]{4})(?:([0-9]{2})(?:([0-9]{2})(?:([0-9]{2})(?:([0-9]{2})(?:([0-9]{2})(\.[0-9]+)?)?)?)?)?)?([+-][0-9]{4})?$");
 
 		public string CreateGuid(string format = "D") {
 			return System.Guid.NewGuid().ToString(format);

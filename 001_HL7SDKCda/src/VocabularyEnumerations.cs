@@ -232,6 +232,7 @@ namespace HL7SDK.Cda
 		center,
 		right,
 		justify,
+		@char,
 	}
 
 	/// <summary>Vertical alignments of a narrative table col</summary>
@@ -254,6 +255,7 @@ namespace HL7SDK.Cda
 		center,
 		right,
 		justify,
+		@char,
 	}
 
 	/// <summary>Vertical alignments of a narrative table colgroup</summary>
@@ -290,6 +292,7 @@ namespace HL7SDK.Cda
 	[Guid("574295d3-8318-46f8-81cc-379a17d4d0f0")]
 	public enum StrucDocTableFrame
 	{
+		@void,
 		above,
 		below,
 		hsides,
@@ -321,6 +324,7 @@ namespace HL7SDK.Cda
 		center,
 		right,
 		justify,
+		@char,
 	}
 
 	/// <summary>Vertical alignments of a narrative table tbody</summary>
@@ -343,6 +347,7 @@ namespace HL7SDK.Cda
 		center,
 		right,
 		justify,
+		@char,
 	}
 
 	/// <summary>Header scopes of a narrative table cell</summary>
@@ -376,6 +381,7 @@ namespace HL7SDK.Cda
 		center,
 		right,
 		justify,
+		@char,
 	}
 
 	/// <summary>Vertical alignments of a narrative table tfoot</summary>
@@ -398,6 +404,7 @@ namespace HL7SDK.Cda
 		center,
 		right,
 		justify,
+		@char,
 	}
 
 	/// <summary>Header scopes of a narrative table header cell</summary>
@@ -431,6 +438,7 @@ namespace HL7SDK.Cda
 		center,
 		right,
 		justify,
+		@char,
 	}
 
 	/// <summary>Vertical alignments of a narrative table thead</summary>
@@ -453,6 +461,7 @@ namespace HL7SDK.Cda
 		center,
 		right,
 		justify,
+		@char,
 	}
 
 	/// <summary>Vertical alignments of a narrative table row</summary>

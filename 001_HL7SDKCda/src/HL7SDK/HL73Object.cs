@@ -83,6 +83,7 @@ namespace HL7SDK
                 XmlSerializerNamespaces namespaces = new XmlSerializerNamespaces();
                 namespaces.Add("", "urn:hl7-org:v3");
                 namespaces.Add("epsos", "urn:epsos-org:ep:medication");
+                namespaces.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
                 using (StringWriter text = new StringWriter())
                 {
                     using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true, Indent = true }))

@@ -2287,6 +2287,7 @@ namespace HL7SDK.Xml.Cda {
         [System.Xml.Serialization.XmlElementAttribute("renderMultiMedia", typeof(StrucDocRenderMultiMedia))]
         [System.Xml.Serialization.XmlElementAttribute("sub", typeof(StrucDocSub))]
         [System.Xml.Serialization.XmlElementAttribute("sup", typeof(StrucDocSup))]
+        [System.Xml.Serialization.XmlTextAttribute(typeof(string))]
         public object[] Items {
             get {
                 return this.itemsField;
@@ -2298,7 +2299,7 @@ namespace HL7SDK.Xml.Cda {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlTextAttribute()]
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public string[] Text {
             get {
                 return this.textField;
