@@ -100,11 +100,6 @@ namespace HL7SDK
             return other != null && (ReferenceEquals(this, other) || (other.GetType() == GetType() && other.Xml == Xml));
         }
 
-        public override int GetHashCode()
-        {
-            return base.GetHashCode();
-        }
-
         /// <summary>An independent deep copy of the element, wrapped, with no parent.</summary>
         public IHL73Object Clone()
         {
@@ -129,7 +124,7 @@ namespace HL7SDK
                     object value = property.GetValue(element, null);
                     foreach (object child in value as Array ?? new object[] { value })
                     {
-                        HL73Object wrapper = child is string ? null : HL7SDK.Cda.ElementFactory.Wrap(child, this);
+                        HL73Object wrapper = HL7SDK.Cda.ElementFactory.Wrap(child, this);
                         if (wrapper != null)
                             children.Add(wrapper);
                     }
