@@ -51,9 +51,7 @@ namespace HL7SDK.Cda
             {
                 // The date is written to the second and drops the fraction and the time zone; for
                 // example 2020-05-01 14:30:05.250 is written as "20200501143005".
-                // DateTime.ToString uses the current culture, so a culture with a non-Gregorian
-                // calendar would write other digits.
-                this.Element.value = value.ToString("yyyyMMddHHmmss");
+                this.Element.value = value.ToString("yyyyMMddHHmmss", Util.DEFAULT_CULTURE_INFO);
             }
         }
 

@@ -195,6 +195,10 @@ namespace HL7SDK.Tests
                 var slist = F.CreateSLIST_PQ(); slist.AsArray = new[] { -5, 6 };
                 Assert.Equal("-5 6", (string)Parse(slist).Element(V3 + "digits"));
                 Assert.Equal(new[] { -5, 6 }, slist.AsArray);
+                CultureInfo.CurrentCulture = new CultureInfo("th-TH");
+                var ts = F.CreateTS().Init(new DateTime(2025, 1, 2, 3, 4, 5));
+                Assert.Equal("20250102030405", (string)Parse(ts).Attribute("value"));
+                Assert.Equal(new DateTime(2025, 1, 2, 3, 4, 5), ts.AsDateTime);
             }
             finally
             {
