@@ -13,7 +13,7 @@ namespace HL7SDK.Cda
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IEpsosAsContent))]
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("600ec21a-dfb9-445d-a0d8-b5bc3deeab82")]
+    [Guid("4ae8c0bc-121e-4741-93c1-1e075f72585d")]
     public class EpsosAsContent : CDAElement, INotifyPropertyChanged,
         IEpsosAsContent
     {
@@ -116,7 +116,7 @@ namespace HL7SDK.Cda
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IEpsosContainerPackagedMedicine))]
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("d77da8bf-6dc1-4eae-b042-de6dcbfbab46")]
+    [Guid("fbcc1764-44bd-4493-b2b0-f62d92f443ef")]
     public class EpsosContainerPackagedMedicine : CDAElement, INotifyPropertyChanged,
         IEpsosContainerPackagedMedicine
     {
@@ -270,7 +270,7 @@ namespace HL7SDK.Cda
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IEpsosAsSpecializedKind))]
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("600ec21a-dfb9-445d-a0d8-b5bc3deeab82")]
+    [Guid("3b9f4e27-8c1a-4d6b-9e52-a7c0f3d18b64")]
     public class EpsosAsSpecializedKind : CDAElement, INotifyPropertyChanged,
         IEpsosAsSpecializedKind
     {
@@ -355,7 +355,7 @@ namespace HL7SDK.Cda
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IEpsosGeneralizedMedicineClass))]
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("d77da8bf-6dc1-4eae-b042-de6dcbfbab46")]
+    [Guid("c52e8a19-7f3d-4b0e-8a61-2d94e6b7f0c3")]
     public class EpsosGeneralizedMedicineClass : CDAElement, INotifyPropertyChanged,
         IEpsosGeneralizedMedicineClass
     {
@@ -471,7 +471,7 @@ namespace HL7SDK.Cda
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IEpsosIngredient))]
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("600ec21a-dfb9-445d-a0d8-b5bc3deeab82")]
+    [Guid("caf214cc-784c-4aca-9274-1d0323d71d31")]
     public class EpsosIngredient : CDAElement, INotifyPropertyChanged,
         IEpsosIngredient
     {
@@ -562,7 +562,7 @@ namespace HL7SDK.Cda
     [ComVisible(true)]
     [ComDefaultInterface(typeof(IEpsosQuantity))]
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("d77da8bf-6dc1-4eae-b042-de6dcbfbab46")]
+    [Guid("37bfd343-9055-4eb2-9e80-c3624ee3b318")]
     public class EpsosQuantity : CDAElement, INotifyPropertyChanged,
         IEpsosQuantity
     {
