@@ -52,9 +52,8 @@ namespace HL7SDK.Cda
 
                 List<int> list = new List<int>();
 
-                // Values are split on single spaces only, so "1  2" holds an empty item and
-                // Convert.ToInt32 throws a FormatException for it.
-                foreach (string item in this.Element.digits.Split(' '))
+                // Values are split on any run of whitespace, and empty items are skipped.
+                foreach (string item in this.Element.digits.Split((char[])null, StringSplitOptions.RemoveEmptyEntries))
                 {
                     // Each item is parsed with the library's fixed culture, so the result does not
                     // change with the thread culture.
