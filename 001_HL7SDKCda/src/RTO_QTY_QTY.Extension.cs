@@ -30,9 +30,8 @@ namespace HL7SDK.Cda
             {
                 if (value == null)
                 {
-                    // Assigning null clears this object's whole element, dropping both numerator
-                    // and denominator, not just the denominator.
-                    this.element = null;
+                    // Assigning null clears just the denominator, keeping the numerator.
+                    this.Element.denominator = null;
                     return;
                 }
                 // A value that is not a QTY becomes null here, and the next line then throws
@@ -63,8 +62,8 @@ namespace HL7SDK.Cda
             {
                 if (value == null)
                 {
-                    // Assigning null clears the whole element, dropping the denominator too.
-                    this.element = null;
+                    // Assigning null clears just the numerator, keeping the denominator.
+                    this.Element.numerator = null;
                     return;
                 }
                 // A value that is not a QTY becomes null here, and the next line then throws
@@ -107,7 +106,7 @@ namespace HL7SDK.Cda
         }
 
         /// <summary>
-        /// Also rebuilds an element after a null assignment to Numerator or Denominator cleared it.
+        /// Creates an element when none is present.
         /// </summary>
         protected override void InternalLazyInitElement()
         {

@@ -194,6 +194,13 @@ namespace HL7SDK.Tests
             section.Title = null;
             Assert.Null(section.Title);
             Assert.Null(Root(section).Element(V3 + "title"));
+
+            var ratio = F.CreateRTO_QTY_QTY();
+            ratio.Numerator = F.CreatePQ().Init(1);
+            ratio.Denominator = F.CreatePQ().Init(2);
+            ratio.Numerator = null;
+            Assert.Null(ratio.Numerator);
+            Assert.Equal(2, ((IPQ)ratio.Denominator).Value);
         }
 
         [Fact]
