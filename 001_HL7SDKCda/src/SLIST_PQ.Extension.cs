@@ -27,9 +27,8 @@ namespace HL7SDK.Cda
 
                 List<int> retval = new List<int>();
 
-                // Splits on single spaces only, so doubled, leading or trailing spaces yield empty
-                // pieces and ToInt32 throws; "3 4 5" gives [3, 4, 5].
-                foreach (string n in Element.digits.Split(' '))
+                // Splits on any run of whitespace and skips empty pieces; "3 4 5" gives [3, 4, 5].
+                foreach (string n in Element.digits.Split((char[])null, System.StringSplitOptions.RemoveEmptyEntries))
                 {
                     // A piece that is not an integer throws FormatException, so one bad token
                     // fails the whole read.

@@ -135,6 +135,11 @@ namespace HL7SDK.Tests
             name.Items.Add(F.Createenfamily().Init("Everyman"));
             name.Items.Add(F.Createensuffix().Init("III"));
             Assert.Equal(("Everyman", "Adam", "III"), (name.FindENFamily(), name.FindENGiven(), name.FindENSuffix()));
+
+            var slistTs = (SLIST_TS)F.CreateSLIST_TS(); slistTs.Digits = " 1  2\n3 ";
+            var slistPq = F.CreateSLIST_PQ(); slistPq.Digits = "4\t5  6";
+            Assert.Equal(new[] { 1, 2, 3 }, slistTs.AsArray);
+            Assert.Equal(new[] { 4, 5, 6 }, slistPq.AsArray);
         }
 
         [Theory]
