@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace HL7SDK.Cda
 {
 	[ComVisible(true)]
-	[GuidAttribute("cbbcb74c-6984-4eb6-9f86-2b3a33043da0")]
+	[GuidAttribute("e1977b10-72cc-4836-86b5-19f2914e074c")]
 	internal class EpsosAsContentCollection : CDAFactoryCollection<EpsosAsContent, HL7SDK.Xml.Cda.POCD_MT000040EpsosAsContent, IEpsosAsContent>, IEpsosAsContentCollection
 	{
 		/// <summary>

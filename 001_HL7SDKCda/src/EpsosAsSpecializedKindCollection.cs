@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace HL7SDK.Cda
 {
 	[ComVisible(true)]
-	[GuidAttribute("cbbcb74c-6984-4eb6-9f86-2b3a33043da0")]
+	[GuidAttribute("ae31b073-3573-4534-9c57-377ca81abad7")]
 	internal class EpsosAsSpecializedKindCollection : CDAFactoryCollection<EpsosAsSpecializedKind, HL7SDK.Xml.Cda.POCD_MT000040EpsosAsSpecializedKind, IEpsosAsSpecializedKind>, IEpsosAsSpecializedKindCollection
 	{
 		/// <summary>

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace HL7SDK.Cda
 {
 	[ComVisible(true)]
-	[GuidAttribute("cbbcb74c-6984-4eb6-9f86-2b3a33043da0")]
+	[GuidAttribute("7340f9a1-dc86-443d-97ef-c47e7029753d")]
 	internal class EpsosContainerPackagedMedicineCollection : CDAFactoryCollection<EpsosContainerPackagedMedicine, HL7SDK.Xml.Cda.POCD_MT000040EpsosContainerPackagedMedicine, IEpsosContainerPackagedMedicine>, IEpsosContainerPackagedMedicineCollection
 	{
 		/// <summary>

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace HL7SDK.Cda
 {
 	[ComVisible(true)]
-	[GuidAttribute("cbbcb74c-6984-4eb6-9f86-2b3a33043da0")]
+	[GuidAttribute("92da03c8-656c-4359-8d46-daf092adfce7")]
 	internal class EpsosGeneralizedMedicineClassCollection : CDAFactoryCollection<EpsosGeneralizedMedicineClass, HL7SDK.Xml.Cda.POCD_MT000040EpsosGeneralizedMedicineClass, IEpsosGeneralizedMedicineClass>, IEpsosGeneralizedMedicineClassCollection
 	{
 		/// <summary>

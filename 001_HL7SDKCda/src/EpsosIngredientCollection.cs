@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace HL7SDK.Cda
 {
 	[ComVisible(true)]
-	[GuidAttribute("cbbcb74c-6984-4eb6-9f86-2b3a33043da0")]
+	[GuidAttribute("564b3719-73ad-470c-9554-a8765ea49b98")]
 	internal class EpsosIngredientCollection : CDAFactoryCollection<EpsosIngredient, HL7SDK.Xml.Cda.POCD_MT000040EpsosIngredient, IEpsosIngredient>, IEpsosIngredientCollection
 	{
 		/// <summary>

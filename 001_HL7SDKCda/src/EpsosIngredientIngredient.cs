@@ -5,7 +5,7 @@ namespace HL7SDK.Cda
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComDefaultInterface(typeof(IEpsosIngredientIngredient))]
-    [Guid("d77da8bf-6dc1-4eae-b042-de6dcbfbab46")]
+    [Guid("8e5754c8-b01e-407d-aa03-9b594cfd4c0a")]
     public class EpsosIngredientIngredient : CDAElement, INotifyPropertyChanged, IEpsosIngredientIngredient
     {
         /// <summary>

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace HL7SDK.Cda
 {
 	[ComVisible(true)]
-	[GuidAttribute("cbbcb74c-6984-4eb6-9f86-2b3a33043da0")]
+	[GuidAttribute("3ccbcbff-af94-4dcb-9f31-153100a62a03")]
 	internal class EpsosIngredientIngredientCollection : CDAFactoryCollection<EpsosIngredientIngredient, HL7SDK.Xml.Cda.POCD_MT000040EpsosIngredientIngredient, IEpsosIngredientIngredient>, IEpsosIngredientIngredientCollection
 	{
 		/// <summary>

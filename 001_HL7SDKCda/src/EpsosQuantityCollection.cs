@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace HL7SDK.Cda
 {
 	[ComVisible(true)]
-	[GuidAttribute("cbbcb74c-6984-4eb6-9f86-2b3a33043da0")]
+	[GuidAttribute("e3328dd4-8692-44b0-9cac-bf18d367a939")]
 	internal class EpsosQuantityCollection : CDAFactoryCollection<EpsosQuantity, HL7SDK.Xml.Cda.POCD_MT000040EpsosQuantity, IEpsosQuantity>, IEpsosQuantityCollection
 	{
 		/// <summary>

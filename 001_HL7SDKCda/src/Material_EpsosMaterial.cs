@@ -9,7 +9,7 @@ namespace HL7SDK.Cda {
 	/// </summary>
 	/// <generated>True</generated>
 
-	[Guid("8e22a68f-c058-4e1f-90a2-da43466d76a0")]
+	[Guid("c35fd490-5d5b-4936-8047-20718110e5d4")]
 	[ComVisible(true)]
 	[ClassInterface(ClassInterfaceType.None), ComDefaultInterface(typeof(IMaterial_EpsosMaterial))]
 	public class Material_EpsosMaterial : CDAElement, INotifyPropertyChanged, IMaterial_EpsosMaterial {

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 namespace HL7SDK.Cda
 {
 	[ComVisible(true)]
-	[GuidAttribute("cbbcb74c-6984-4eb6-9f86-2b3a33043da0")]
+	[GuidAttribute("b26870f3-1e08-4c76-b7b8-61c69652e2fc")]
 	internal class Material_EpsosMaterialCollection : CDAFactoryCollection<Material_EpsosMaterial, HL7SDK.Xml.Cda.POCD_MT000040Material_EpsosMaterial, IMaterial_EpsosMaterial>, IMaterial_EpsosMaterialCollection
 	{
 		/// <summary>

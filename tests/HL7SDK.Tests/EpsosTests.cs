@@ -1,3 +1,5 @@
+using System.Linq;
+using System.Runtime.InteropServices;
 using System.Xml.Linq;
 using HL7SDK.Cda;
 using Xunit;
@@ -66,6 +68,13 @@ namespace HL7SDK.Tests
             Assert.Equal("mg", copiedIngredient.quantityEpsos[0].numeratorEpsos.Unit);
             Assert.Equal(1, copiedIngredient.quantityEpsos[0].denominatorEpsos.Value);
             Assert.Equal("Paracetamol", copiedIngredient.ingredientIngredientEpsos[0].nameEpsos[0].Text);
+        }
+
+        [Fact]
+        public void EveryComClassHasItsOwnGuid()
+        {
+            var guids = typeof(Factory).Assembly.GetTypes().Where(t => t.IsClass && t.IsDefined(typeof(GuidAttribute), false)).Select(t => t.GUID).ToList();
+            Assert.Equal(guids.Count, guids.Distinct().Count());
         }
     }
 }
