@@ -96,12 +96,12 @@ namespace HL7SDK.Cda
 				// ArgumentException.
 				if (value is CDAObject)
 				{
-					InfrastructureRoottypeId valueCDAConnector = (InfrastructureRoottypeId)(object)value;
+					InfrastructureRoottypeId valueCDAConnector = (InfrastructureRoottypeId)value;
 					// Attach receives this act before the value's element is stored. Afterwards
 					// the act and the wrapper share one XML element, so later edits through either
 					// show in both.
 					valueCDAConnector.Attach(this);
-					Element.typeId = (Xml.Cda.POCD_MT000040InfrastructureRoottypeId)valueCDAConnector.Element;
+					Element.typeId = valueCDAConnector.Element;
 					return;
 				}
                 throw new System.ArgumentException("Unsupported value type.");
@@ -155,7 +155,7 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					CD valueCDAConnector = (CD)(object)value;
+					CD valueCDAConnector = (CD)value;
 					valueCDAConnector.Attach(this);
 					Element.code = (Xml.Cda.CD)valueCDAConnector.Element;
 					return;
@@ -187,7 +187,7 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					ED valueCDAConnector = (ED)(object)value;
+					ED valueCDAConnector = (ED)value;
 					valueCDAConnector.Attach(this);
 					Element.text = (Xml.Cda.ED)valueCDAConnector.Element;
 					return;
@@ -219,7 +219,7 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					CS valueCDAConnector = (CS)(object)value;
+					CS valueCDAConnector = (CS)value;
 					valueCDAConnector.Attach(this);
 					Element.statusCode = (Xml.Cda.CS)valueCDAConnector.Element;
 					return;
@@ -251,7 +251,7 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					IVL_TS valueCDAConnector = (IVL_TS)(object)value;
+					IVL_TS valueCDAConnector = (IVL_TS)value;
 					valueCDAConnector.Attach(this);
 					Element.effectiveTime = (Xml.Cda.IVL_TS)valueCDAConnector.Element;
 					return;
@@ -283,7 +283,7 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					CE valueCDAConnector = (CE)(object)value;
+					CE valueCDAConnector = (CE)value;
 					valueCDAConnector.Attach(this);
 					Element.priorityCode = (Xml.Cda.CE)valueCDAConnector.Element;
 					return;
@@ -315,7 +315,7 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					CS valueCDAConnector = (CS)(object)value;
+					CS valueCDAConnector = (CS)value;
 					valueCDAConnector.Attach(this);
 					Element.languageCode = (Xml.Cda.CS)valueCDAConnector.Element;
 					return;
@@ -347,9 +347,9 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					Subject valueCDAConnector = (Subject)(object)value;
+					Subject valueCDAConnector = (Subject)value;
 					valueCDAConnector.Attach(this);
-					Element.subject = (Xml.Cda.POCD_MT000040Subject)valueCDAConnector.Element;
+					Element.subject = valueCDAConnector.Element;
 					return;
 				}
                 throw new System.ArgumentException("Unsupported value type.");

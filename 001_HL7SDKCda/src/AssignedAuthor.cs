@@ -82,9 +82,9 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					InfrastructureRoottypeId valueCDAConnector = (InfrastructureRoottypeId)(object)value;
+					InfrastructureRoottypeId valueCDAConnector = (InfrastructureRoottypeId)value;
 					valueCDAConnector.Attach(this);
-					Element.typeId = (Xml.Cda.POCD_MT000040InfrastructureRoottypeId)valueCDAConnector.Element;
+					Element.typeId = valueCDAConnector.Element;
 					return;
 				}
                 throw new System.ArgumentException("Unsupported value type.");
@@ -136,7 +136,7 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					CE valueCDAConnector = (CE)(object)value;
+					CE valueCDAConnector = (CE)value;
 					valueCDAConnector.Attach(this);
 					Element.code = (Xml.Cda.CE)valueCDAConnector.Element;
 					return;
@@ -317,9 +317,9 @@ namespace HL7SDK.Cda
 				{
 					// The cast throws InvalidCastException for a CDAObject that is not an
 					// Organization.
-					Organization valueCDAConnector = (Organization)(object)value;
+					Organization valueCDAConnector = (Organization)value;
 					valueCDAConnector.Attach(this);
-					Element.representedOrganization = (Xml.Cda.POCD_MT000040Organization)valueCDAConnector.Element;
+					Element.representedOrganization = valueCDAConnector.Element;
 					return;
 				}
                 throw new System.ArgumentException("Unsupported value type.");

@@ -79,9 +79,9 @@ namespace HL7SDK.Cda
 				}
 				if (value is CDAObject)
 				{
-					InfrastructureRoottypeId valueCDAConnector = (InfrastructureRoottypeId)(object)value;
+					InfrastructureRoottypeId valueCDAConnector = (InfrastructureRoottypeId)value;
 					valueCDAConnector.Attach(this);
-					Element.typeId = (Xml.Cda.POCD_MT000040InfrastructureRoottypeId)valueCDAConnector.Element;
+					Element.typeId = valueCDAConnector.Element;
 					return;
 				}
 				throw new System.ArgumentException("Unsupported value type.");
@@ -126,9 +126,9 @@ namespace HL7SDK.Cda
 				{
 					// The cast throws InvalidCastException for a CDAObject that is not a
 					// CustodianOrganization.
-					CustodianOrganization valueCDAConnector = (CustodianOrganization)(object)value;
+					CustodianOrganization valueCDAConnector = (CustodianOrganization)value;
 					valueCDAConnector.Attach(this);
-					Element.representedCustodianOrganization = (Xml.Cda.POCD_MT000040CustodianOrganization)valueCDAConnector.Element;
+					Element.representedCustodianOrganization = valueCDAConnector.Element;
 					return;
 				}
 				throw new System.ArgumentException("Unsupported value type.");
