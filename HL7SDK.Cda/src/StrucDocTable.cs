@@ -64,9 +64,9 @@ namespace HL7SDK.Cda
                 } else if (value is CDAObject) {
                     // Only CDAObject values get past the type check; the caption is attached to
                     // this table before its element is stored.
-                    StrucDocCaption e_ = (StrucDocCaption)value;
-                    e_.Attach(this);
-                    Element.caption = e_.Element;
+                    StrucDocCaption wrapper = (StrucDocCaption)value;
+                    wrapper.Attach(this);
+                    Element.caption = wrapper.Element;
                 } else {
                 // Values from other implementations of the interface are rejected because their
                 // XML element cannot be reached.
@@ -90,9 +90,9 @@ namespace HL7SDK.Cda
                 } else if (value is CDAObject) {
                     // The header is attached to this table before its element is stored, so its
                     // parent points here.
-                    StrucDocThead e_ = (StrucDocThead)value;
-                    e_.Attach(this);
-                    Element.thead = e_.Element;
+                    StrucDocThead wrapper = (StrucDocThead)value;
+                    wrapper.Attach(this);
+                    Element.thead = wrapper.Element;
                 } else {
                 throw new System.ArgumentException("Unsupported value type."); }
             }
@@ -113,9 +113,9 @@ namespace HL7SDK.Cda
                     Element.tfoot = null;
                 } else if (value is CDAObject) {
                     // The footer is attached to this table before its element is stored.
-                    StrucDocTfoot e_ = (StrucDocTfoot)value;
-                    e_.Attach(this);
-                    Element.tfoot = e_.Element;
+                    StrucDocTfoot wrapper = (StrucDocTfoot)value;
+                    wrapper.Attach(this);
+                    Element.tfoot = wrapper.Element;
                 } else {
                 throw new System.ArgumentException("Unsupported value type."); }
             }
