@@ -8,7 +8,7 @@ namespace HL7SDK.Cda
     /// Dual interface: COM clients bind to these member names and to vtable slots in declaration
     /// order, so renaming or reordering breaks them.
     /// </summary>
-    [Guid("5b0c2d84-18b4-46fa-939c-57c3ac67e9cf")]
+    [Guid("5d8b652b-382b-4203-8afc-1d5afc840aca")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [ComVisible(true)]
     public interface IEpsosAsContent : IHL73Object, ICDAObject, ICDAElement

@@ -5,7 +5,7 @@ namespace HL7SDK.Cda
     using System;
     using System.Collections;
 
-    [Guid("39a5953f-58b4-42d5-8a0e-0383353d2c98")]
+    [Guid("35beb8a4-492b-4b6a-92aa-a1ccf93df72f")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [ComVisible(true)]
     public interface IEpsosAsContentCollection : ICDACollection, IEnumerable, IEnumerable<IEpsosAsContent>

@@ -8,7 +8,7 @@ namespace HL7SDK.Cda
     /// Dual interface: vtable slots follow declaration order and COM callers bind to these names,
     /// so renaming or reordering members breaks existing clients.
     /// </summary>
-    [Guid("5b0c2d84-18b4-46fa-939c-57c3ac67e9cf")]
+    [Guid("87e4d965-a413-44b6-8e62-4003800e208f")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
     [ComVisible(true)]
     public interface IEpsosContainerPackagedMedicine : IHL73Object, ICDAObject, ICDAElement

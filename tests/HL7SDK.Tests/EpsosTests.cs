@@ -71,9 +71,9 @@ namespace HL7SDK.Tests
         }
 
         [Fact]
-        public void EveryComClassHasItsOwnGuid()
+        public void EveryComTypeHasItsOwnGuid()
         {
-            var guids = typeof(Factory).Assembly.GetTypes().Where(t => t.IsClass && t.IsDefined(typeof(GuidAttribute), false)).Select(t => t.GUID).ToList();
+            var guids = typeof(Factory).Assembly.GetTypes().Where(t => (t.IsClass || t.IsInterface) && t.IsDefined(typeof(GuidAttribute), false)).Select(t => t.GUID).ToList();
             Assert.Equal(guids.Count, guids.Distinct().Count());
         }
     }
