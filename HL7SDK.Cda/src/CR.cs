@@ -96,8 +96,8 @@ namespace HL7SDK.Cda
                     }
                     Element.name = new Xml.Cda.CV();
                 }
-                // Each read wraps the stored element again, so two reads may return different
-                // wrapper objects over the same data.
+                // Every read returns the one wrapper that ElementFactory keeps for the stored
+                // element.
                 return ElementFactory.Wrap(Element.name, this) as ICV;
             }
             set

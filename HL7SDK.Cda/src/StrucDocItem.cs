@@ -67,7 +67,7 @@ namespace HL7SDK.Cda {
 				if (Element.caption == null) { 
 					if (Lazy == false) return null; 
 					else Element.caption = new XmlCda.StrucDocCaption();}
-				// A new wrapper is made on each read, so two reads may not return the same object.
+				// Every read returns the one wrapper that ElementFactory keeps for the caption element.
 				return ElementFactory.Wrap(Element.caption, this) as IStrucDocCaption; }
 			set {
 				// Assigning null removes the caption element.

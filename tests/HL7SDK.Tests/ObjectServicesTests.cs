@@ -232,6 +232,7 @@ namespace HL7SDK.Tests
             section.Title.Text = "Allergies";
 
             Assert.Equal(new[] { "Text" }, changes);
+            Assert.Same(seen, section.Title);
         }
     }
 }
